@@ -51,6 +51,17 @@ namespace DrameDex.Model
                 vyber = value;
             }
         }
+
+        /// <summary>
+        /// Všechny zdroje odvozeného ukazatele jako entity, pro mřížku zdrojů v hlavním okně.
+        /// </summary>
+        public IEnumerable<object> ZDROJE
+        {
+            get
+            {
+                return BDBC_SLOUPCE.Cast<object>().Concat(OU_ODVOZ_UKAZ1).Concat(BDBC_PRIMARNI_KLICE).Concat(EXT_SLOUPCE).Concat(CISEL_SEZNAM).ToList();
+            }
+        }
 		#endregion
 
 		#region general methods
@@ -166,6 +177,13 @@ namespace DrameDex.Model
         {
             this.BDBC_PRIMARNI_KLICE.Remove(BdbcPK);
         }
+        /// <summary>
+        /// Odebere číselník ze zdrojů.
+        /// </summary>
+        public void OdeberCisel()
+        {
+            this.CISEL_SEZNAM.Clear();
+        }
         #endregion
 
         #region přidávání zdrojů
@@ -200,43 +218,10 @@ namespace DrameDex.Model
                 throw new ValidationException("Odvozený ukazatel již tento zdroj obsahuje.");
             }
 
-            // Ordering rules: in the same table a source must not have a higher generation, or at
-            // equal generation a higher calculation order; from a later table it must have a
-            // strictly lower generation; from an earlier table only a higher generation is
-            // refused. Example: this in generation 2 may take a source from a later table only if
-            // it is in generation 1.
-            if (ZdrojovyOU.OU_TAB == this.OU_TAB)
+            string chyba = Validace.KontrolaPoradiZdroje(this, ZdrojovyOU);
+            if (chyba != null)
             {
-                // With a null GENERACE on either side the lifted comparison is false, so the check
-                // passes.
-                if (this.GENERACE < ZdrojovyOU.GENERACE)
-                {
-                    throw new ValidationException("Generace přidávaného odvozeného ukazatele je vyšší.");
-                }
-
-                if (this.GENERACE == ZdrojovyOU.GENERACE && this.PORADI_VYPOCTU < ZdrojovyOU.PORADI_VYPOCTU)
-                {
-                    throw new ValidationException("Pořadí výpočtu přidávaného odvozeného ukazatele je vyšší.");
-                }
-            }
-            else if (ZdrojovyOU.OU_TAB.PORADI > this.OU_TAB.PORADI)
-            {
-                if (this.GENERACE < ZdrojovyOU.GENERACE)
-                {
-                    throw new ValidationException("Generace přidávaného odvozeného ukazatele je vyšší.");
-                }
-
-                if (this.GENERACE == ZdrojovyOU.GENERACE)
-                {
-                    throw new ValidationException("Pořadí výpočtu tabulky do které patří zdrojový odvozený ukazatele je vyšší než pořadí tabulky upravovaného odvozeného ukazatele. Generaca se nemohou rovnat.");
-                }
-            }
-            else if (ZdrojovyOU.OU_TAB.PORADI < this.OU_TAB.PORADI)
-            {
-                if (this.GENERACE < ZdrojovyOU.GENERACE)
-                {
-                    throw new ValidationException("Generace přidávaného odvozeného ukazatele je vyšší.");
-                }
+                throw new ValidationException(chyba);
             }
 
             this.OU_ODVOZ_UKAZ1.Add(ZdrojovyOU);

@@ -34,7 +34,7 @@ namespace DrameDex.RozsireniGrafika
                     Content = detailsWindow
                 };
                 //Title bindovat
-                laydoc.SetBinding(LayoutContent.TitleProperty, new Binding() { Source = detailsWindow.DataContext, Path = new PropertyPath("OdvozUkaz.NAZEV") });
+                BindingOperations.SetBinding(laydoc, LayoutContent.TitleProperty, new Binding() { Source = detailsWindow.DataContext, Path = new PropertyPath("OdvozUkaz.NAZEV") });
 
                 //MainWindow dolu bindovat IsEnabled
                 MainWindow oknoAp = (MainWindow)Application.Current.MainWindow;

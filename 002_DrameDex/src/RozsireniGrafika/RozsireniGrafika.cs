@@ -5,11 +5,9 @@ using System.Windows.Controls;
 using Xceed.Wpf.AvalonDock.Controls;
 using GalaSoft.MvvmLight.Messaging;
 using DrameDex.Model;
-using DrameDex.Dialogy;
 using DrameDex.ServicesDramedex;
 using Xceed.Wpf.Toolkit;
 using System.Windows.Controls.Primitives;
-using Xceed.Wpf.Toolkit.Zoombox;
 
 namespace DrameDex.RozsireniGrafika
 {

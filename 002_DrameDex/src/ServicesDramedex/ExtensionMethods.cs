@@ -28,7 +28,7 @@ namespace DrameDex.ServicesDramedex
         /// </summary>
         /// <param name="x">např. 344.2</param>
         /// <param name="y">např. 344.1</param>
-        internal static int RazeniKlasifikace(string x, string y)
+        internal static int RazeniKlasifikace(this string x, string y)
         {
             int result = 0;
             // Each part is parsed as an integer, so "313.3" gives [313, 3]; a part that is not a

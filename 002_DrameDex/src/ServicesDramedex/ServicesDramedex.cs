@@ -477,7 +477,7 @@ namespace DrameDex.ServicesDramedex
         /// </summary>
         public static void ImportXlsToOracle(EXT_TABULKY ExterniTabulka, DataTable TabulkaSDaty, OracleConnection Mycon)
         {
-            using (var opbc = new Oracle.DataAccess.Client.OracleBulkCopy(Mycon.ConnectionString, Oracle.DataAccess.Client.OracleBulkCopyOptions.UseInternalTransaction))
+            using (var opbc = new OracleBulkCopy(Mycon.ConnectionString, OracleBulkCopyOptions.UseInternalTransaction))
             {
                 opbc.DestinationTableName = ExterniTabulka.JMENO_ID.ToUpper();
                 opbc.BatchSize = TabulkaSDaty.Rows.Count;

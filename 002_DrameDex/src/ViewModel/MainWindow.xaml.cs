@@ -12,8 +12,6 @@ using DrameDex.ViewModel.PomocnaOkna;
 using BolapanControl.ItemsFilter;
 using DrameDex.ServicesDramedex;
 using GalaSoft.MvvmLight.Messaging;
-using DrameDex.Messages;
-using DrameDex.ServicesDramedex.ZpracovaniRadkuVypoctu;
 using System.Windows.Threading;
 using System.Windows.Data;
 
@@ -134,7 +132,7 @@ namespace DrameDex.ViewModel
             // A table pane is matched by the same OU_TAB instance held by its view model, so at
             // most one pane exists per table.
             LayoutContent loContent = dmMyDockingManager.Layout.Descendents().OfType<LayoutDocument>().FirstOrDefault(p => p.Content.GetType() == typeof(TabulkaDetailsWindow)
-                                                                                                                        && (p.Content as TabulkaDetailsWindow).DataContext as TabulkaDetailsViewModel
+                                                                                                                        && ((p.Content as TabulkaDetailsWindow).DataContext as TabulkaDetailsViewModel)
                                                                                                                             .Tabulka == OUTab);
             if (loContent != null)
             {
@@ -152,7 +150,7 @@ namespace DrameDex.ViewModel
         public void ZavriOUOkno(OU_ODVOZ_UKAZ OdvozUkaz)
         {
             LayoutContent loContent = dmMyDockingManager.Layout.Descendents().OfType<LayoutDocument>().FirstOrDefault(p => p.Content.GetType() == typeof(OdvozUkazDetailsWindow)
-                                                                                                                        && (p.Content as OdvozUkazDetailsWindow).DataContext as OdvozUkazDetailsViewModel
+                                                                                                                        && ((p.Content as OdvozUkazDetailsWindow).DataContext as OdvozUkazDetailsViewModel)
                                                                                                                             .OdvozUkaz == OdvozUkaz);
             if(loContent != null)
             {
@@ -187,7 +185,7 @@ namespace DrameDex.ViewModel
         {
             IEnumerable<LayoutDocument> documenty = dmMyDockingManager.Layout.Descendents().OfType<LayoutDocument>();
             LayoutContent loContent = documenty.FirstOrDefault(p => p.Content.GetType() == typeof(TabulkaDetailsWindow)
-                                                                                                                       && (p.Content as TabulkaDetailsWindow).DataContext as TabulkaDetailsViewModel
+                                                                                                                       && ((p.Content as TabulkaDetailsWindow).DataContext as TabulkaDetailsViewModel)
                                                                                                                            .Tabulka == OUTab);
             if (loContent == null)
             {

@@ -1,5 +1,3 @@
-using Krypt.Managers;
-using DrameDex.EntityCollection;
 using DrameDex.Model;
 using System.Windows;
 

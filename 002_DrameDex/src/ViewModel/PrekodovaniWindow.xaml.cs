@@ -1,5 +1,4 @@
 using GalaSoft.MvvmLight.Messaging;
-using DrameDex.Helper;
 using System.Windows;
 using System.Windows.Controls;
 using DrameDex.Model;

@@ -1,6 +1,5 @@
 using GalaSoft.MvvmLight.CommandWpf;
 using DrameDex.Model;
-using DrameDex.ODEEXBaze.DataAset;
 using DrameDex.ServicesDramedex;
 using System;
 using System.Collections.Generic;
