@@ -81,5 +81,19 @@ namespace DrameDex.Tests
             ou.EXT_SLOUPCE.Add(new EXT_SLOUPCE());
             Assert.Contains("Nesmí mít žádné zdroje", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.GenerujSQL(ou, new OU_FUNKCE { ID = 5 })).Message);
         }
+
+        [Fact]
+        public void ZalozeniPKVlozeChybejiciKliceZeVzoroveTabulky()
+        {
+            var vzor = new BDBCTABULKY { JMENO = "ZT161_DOM" };
+            vzor.BDBC_PRIMARNI_KLICE.Add(new BDBC_PRIMARNI_KLICE { JMENO = "ID_DOM" });
+            vzor.BDBC_PRIMARNI_KLICE.Add(new BDBC_PRIMARNI_KLICE { JMENO = "ROK" });
+
+            string sql = GenerovaniSQL.ZalozeniPK(Tabulka("ZP161_DOM", "ID_DOM", "ROK"), vzor);
+
+            Assert.Equal("MERGE INTO ZP161_DOM O\nUSING (SELECT ID_DOM, ROK FROM ZT161_DOM_D D) B\nON (O.ID_DOM = B.ID_DOM AND O.ROK = B.ROK)\n"
+                + "WHEN NOT MATCHED THEN INSERT (O.ID_DOM, O.ROK)\nVALUES (B.ID_DOM, B.ROK)", sql.Replace("\r", ""));
+            Assert.Contains("Sloupec ID_OS neexistuje", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.ZalozeniPK(Tabulka("ZP161_OS", "ID_OS"), vzor)).Message);
+        }
     }
 }

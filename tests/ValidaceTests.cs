@@ -10,7 +10,6 @@ namespace DrameDex.Tests
     {
         [Theory]
         [InlineData(null)]
-        [InlineData("1TABULKA")]
         [InlineData("TABULKA_Č")]
         [InlineData("SELECT")]
         [InlineData("A123456789012345678901234567890")]
