@@ -572,6 +572,8 @@ namespace DrameDex.ViewModel
                     // ignored.
                     throw new Exception("Neznámý datový typ.");
                 }
+                // ZDROJE se počítá ze všech kolekcí zdrojů: okno si ho přečte znovu.
+                OnPropertyChanged("OdvozUkaz");
             }
             catch (Exception e)
             {
@@ -615,6 +617,7 @@ namespace DrameDex.ViewModel
                 {
                     throw new NotImplementedException("Není implementováno.");
                 }
+                OnPropertyChanged("OdvozUkaz");
             }
             catch (Exception e)
             {

@@ -1,5 +1,7 @@
 using DrameDex.Model;
+using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 
 namespace DrameDex.ViewModel
 {
@@ -9,6 +11,18 @@ namespace DrameDex.ViewModel
         {
             InitializeComponent();
             DataContext = new OdvozUkazDetailsViewModel(OdvozUkaz);
+        }
+
+        /// <summary>
+        /// Dvojklik na kategorii otevře okno jejího překódování.
+        /// </summary>
+        private void dgKategorie_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            OU_CATEGORY kategorie = (sender as DataGridRow).Item as OU_CATEGORY;
+            if (kategorie != null)
+            {
+                new PrekodovaniWindow(kategorie) { Owner = Window.GetWindow(this) }.ShowDialog();
+            }
         }
     }
 }
