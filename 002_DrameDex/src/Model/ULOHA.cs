@@ -3,7 +3,7 @@ using System;
 namespace DrameDex.Model
 {
 	/// <summary>
-	/// Task record. PREFIX_ULOHY and RSO_ID may be unused by this model.
+	/// Task record. RSO_ID may be unused by this model; PREFIX_ULOHY begins its table names.
 	/// </summary>
 	public class ULOHA
 	{
