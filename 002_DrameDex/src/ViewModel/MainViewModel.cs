@@ -105,7 +105,7 @@ namespace DrameDex.ViewModel
                 if (obdobiTeren != null)
                 {
                     MetaData = obdobiTeren.Sloupce;
-                    Zdroje = new ObservableCollection<object>(obdobiTeren.Sloupce.Cast<object>().Concat(obdobiTeren.PrimKliceKolekce));
+                    Zdroje = new ObservableCollection<object>(MetaData.Cast<object>().Concat(obdobiTeren.PrimKliceKolekce));
                 }
                 NactiExterniZdroje();
             }
