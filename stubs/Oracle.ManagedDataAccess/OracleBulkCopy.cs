@@ -8,7 +8,6 @@ namespace Oracle.ManagedDataAccess.Client
 {
     public enum OracleBulkCopyOptions
     {
-        Default = 0,
         UseInternalTransaction = 1,
     }
 
@@ -48,10 +47,7 @@ namespace Oracle.ManagedDataAccess.Client
         public OracleBulkCopy(string connectionString, OracleBulkCopyOptions options)
         {
             _connectionString = connectionString ?? string.Empty;
-            Options = options;
         }
-
-        public OracleBulkCopyOptions Options { get; }
 
         public string DestinationTableName { get; set; }
 

@@ -17,11 +17,5 @@ namespace Oracle.ManagedDataAccess.Client
         }
 
         public override DbConnection CreateConnection() => new OracleConnection();
-
-        public override DbCommand CreateCommand() => new OracleCommand();
-
-        public override DbParameter CreateParameter() => new OracleParameter();
-
-        public override DbConnectionStringBuilder CreateConnectionStringBuilder() => new OracleConnectionStringBuilder();
     }
 }

@@ -13,16 +13,6 @@ namespace Oracle.ManagedDataAccess.Client
     {
         private readonly OracleParameterCollection _parameters = new OracleParameterCollection();
 
-        public OracleCommand()
-        {
-        }
-
-        public OracleCommand(string commandText, OracleConnection connection)
-        {
-            CommandText = commandText;
-            Connection = connection;
-        }
-
         public override string CommandText { get; set; } = string.Empty;
 
         public override int CommandTimeout { get; set; }
@@ -49,25 +39,22 @@ namespace Oracle.ManagedDataAccess.Client
 
         public override int ExecuteNonQuery()
         {
-            EnsureOpen();
-            return 0;
+            throw OracleConnection.NotOpen();
         }
 
         public override object ExecuteScalar()
         {
-            EnsureOpen();
-            return null;
+            throw OracleConnection.NotOpen();
         }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            EnsureOpen();
-            return null;
+            throw OracleConnection.NotOpen();
         }
 
         public override void Prepare()
         {
-            EnsureOpen();
+            throw OracleConnection.NotOpen();
         }
 
         public override void Cancel()
@@ -76,13 +63,5 @@ namespace Oracle.ManagedDataAccess.Client
         }
 
         protected override DbParameter CreateDbParameter() => new OracleParameter();
-
-        private void EnsureOpen()
-        {
-            if (Connection == null || Connection.State != ConnectionState.Open)
-            {
-                throw OracleConnection.NotOpen();
-            }
-        }
     }
 }

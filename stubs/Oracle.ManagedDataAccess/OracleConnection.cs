@@ -63,7 +63,7 @@ namespace Oracle.ManagedDataAccess.Client
                 message += " (" + dataSource + ")";
             }
 
-            throw new OracleException(12154, message);
+            throw new OracleException(message);
         }
 
         public override void Close()

@@ -4,15 +4,12 @@ using System.Data.Common;
 
 namespace Oracle.ManagedDataAccess.Client
 {
-    /// <summary>An error reported by the (absent) Oracle server; Number is the ORA- code.</summary>
+    /// <summary>An error reported by the (absent) Oracle server; the message starts with its ORA- code.</summary>
     public sealed class OracleException : DbException
     {
-        public OracleException(int number, string message)
+        public OracleException(string message)
             : base(message)
         {
-            Number = number;
         }
-
-        public int Number { get; }
     }
 }

@@ -14,12 +14,6 @@ namespace Oracle.ManagedDataAccess.Client
 
         public override int Count => _items.Count;
 
-        public override bool IsFixedSize => false;
-
-        public override bool IsReadOnly => false;
-
-        public override bool IsSynchronized => false;
-
         public override object SyncRoot => ((ICollection)_items).SyncRoot;
 
         public OracleParameter Add(OracleParameter parameter)

@@ -15,11 +15,9 @@ namespace Xceed.Wpf.AvalonDock
     [ContentProperty("Layout")]
     public class DockingManager : Control
     {
-        public static readonly DependencyProperty LayoutProperty = DependencyProperty.Register(
-            "Layout", typeof(LayoutRoot), typeof(DockingManager), new PropertyMetadata(null, OnLayoutChanged));
-
         private readonly Border _host = new Border();
         private readonly LayoutRenderer _renderer = new LayoutRenderer();
+        private LayoutRoot _layout;
         private bool _refreshPending;
 
         static DockingManager()
@@ -38,20 +36,16 @@ namespace Xceed.Wpf.AvalonDock
 
         public LayoutRoot Layout
         {
-            get { return (LayoutRoot)GetValue(LayoutProperty); }
-            set { SetValue(LayoutProperty, value); }
-        }
-
-        private static void OnLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
-        {
-            DockingManager manager = (DockingManager)d;
-            LayoutRoot oldRoot = e.OldValue as LayoutRoot;
-            LayoutRoot newRoot = e.NewValue as LayoutRoot;
-            if (oldRoot != null)
-                oldRoot.Updated -= manager.OnLayoutUpdated;
-            if (newRoot != null)
-                newRoot.Updated += manager.OnLayoutUpdated;
-            manager.ScheduleRefresh();
+            get { return _layout; }
+            set
+            {
+                if (_layout != null)
+                    _layout.Updated -= OnLayoutUpdated;
+                _layout = value;
+                if (_layout != null)
+                    _layout.Updated += OnLayoutUpdated;
+                ScheduleRefresh();
+            }
         }
 
         private void OnLayoutUpdated(object sender, EventArgs e)

@@ -8,6 +8,7 @@ namespace Xceed.Wpf.Toolkit
 {
     /// <summary>
     /// A WPF RichTextBox with a bindable plain-text <see cref="Text"/> property that follows the document.
+    /// Only the user's edits can be undone.
     /// </summary>
     public class RichTextBox : System.Windows.Controls.RichTextBox
     {
@@ -16,10 +17,6 @@ namespace Xceed.Wpf.Toolkit
             new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnTextPropertyChanged));
 
         private bool _syncing;
-
-        public RichTextBox()
-        {
-        }
 
         public string Text
         {
@@ -36,12 +33,15 @@ namespace Xceed.Wpf.Toolkit
             if (text == box.ReadDocumentText())
                 return;
             box._syncing = true;
+            // Text loaded from the binding is no user edit: with undo off it goes onto no undo stack.
+            box.IsUndoEnabled = false;
             try
             {
                 new TextRange(box.Document.ContentStart, box.Document.ContentEnd).Text = text;
             }
             finally
             {
+                box.IsUndoEnabled = true;
                 box._syncing = false;
             }
         }

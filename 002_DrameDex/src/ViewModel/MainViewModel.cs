@@ -2,6 +2,7 @@ using DrameDex.Model;
 using DrameDex.Properties;
 using DrameDex.ServicesDramedex;
 using DrameDex.ViewModel.IporterWizzard;
+using GalaSoft.MvvmLight.Messaging;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -16,6 +17,7 @@ namespace DrameDex.ViewModel
     public class MainViewModel : ViewModelBase
     {
         private bool _isBusy;
+        private ULOHA_METOD_OBDOBI _obdobiMetod;
         private ObservableCollection<OU_TAB> _tabulky;
         private ObservableCollection<OU_ODVOZ_UKAZ> _odvozUkazy;
         private ObservableCollection<BDBC_SLOUPCE> _metaData;
@@ -95,12 +97,15 @@ namespace DrameDex.ViewModel
             IsBusy = true;
             try
             {
-                ULOHA_METOD_OBDOBI obdobiMetod = DBContext.Instance.Entity.ULOHA_METOD_OBDOBI.Find(Settings.Default.IdMetodObdobi);
+                _obdobiMetod = DBContext.Instance.Entity.ULOHA_METOD_OBDOBI.Find(Settings.Default.IdMetodObdobi);
                 ULOHA_OBDOBI obdobiTeren = DBContext.Instance.Entity.ULOHA_OBDOBI.Find(Settings.Default.IdTerenUlohaObd);
-                if (obdobiMetod != null)
+                if (_obdobiMetod != null)
                 {
-                    Tabulky = obdobiMetod.OU_TAB;
-                    OdvozUkazy = obdobiMetod.VsechnyOdvozUkaz;
+                    Tabulky = _obdobiMetod.OU_TAB;
+                    NactiOdvozUkazy();
+                    // Seznam ukazatelů se čte znovu, když se změní tabulky období nebo zdroje ukazatele.
+                    Tabulky.CollectionChanged += (s, e) => NactiOdvozUkazy();
+                    Messenger.Default.Register<OU_ODVOZ_UKAZ>(this, ou => NactiOdvozUkazy());
                 }
                 if (obdobiTeren != null)
                 {
@@ -113,6 +118,14 @@ namespace DrameDex.ViewModel
             {
                 IsBusy = false;
             }
+        }
+
+        /// <summary>
+        /// VsechnyOdvozUkaz sestaví seznam při každém čtení; řádky seznamu se tím vytvoří znovu.
+        /// </summary>
+        private void NactiOdvozUkazy()
+        {
+            OdvozUkazy = _obdobiMetod.VsechnyOdvozUkaz;
         }
 
         private void NactiExterniZdroje()

@@ -4,6 +4,7 @@ using GalaSoft.MvvmLight;
 using DrameDex.Model;
 using System.Collections.ObjectModel;
 using GalaSoft.MvvmLight.CommandWpf;
+using GalaSoft.MvvmLight.Messaging;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
 using DrameDex.ServicesDramedex;
@@ -572,8 +573,9 @@ namespace DrameDex.ViewModel
                     // ignored.
                     throw new Exception("Neznámý datový typ.");
                 }
-                // ZDROJE se počítá ze všech kolekcí zdrojů: okno si ho přečte znovu.
+                // ZDROJE se počítá ze všech kolekcí zdrojů: okno i seznam hlavního okna si ho přečtou znovu.
                 OnPropertyChanged("OdvozUkaz");
+                Messenger.Default.Send(OdvozUkaz);
             }
             catch (Exception e)
             {
@@ -618,6 +620,7 @@ namespace DrameDex.ViewModel
                     throw new NotImplementedException("Není implementováno.");
                 }
                 OnPropertyChanged("OdvozUkaz");
+                Messenger.Default.Send(OdvozUkaz);
             }
             catch (Exception e)
             {

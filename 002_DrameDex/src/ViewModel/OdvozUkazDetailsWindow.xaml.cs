@@ -1,6 +1,7 @@
 using DrameDex.Model;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Input;
 
 namespace DrameDex.ViewModel
@@ -14,7 +15,8 @@ namespace DrameDex.ViewModel
         }
 
         /// <summary>
-        /// Dvojklik na kategorii otevře okno jejího překódování.
+        /// Dvojklik na kategorii otevře okno jejího překódování; po zavření se sloupec Překódování
+        /// řádku přečte znovu.
         /// </summary>
         private void dgKategorie_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
@@ -22,6 +24,7 @@ namespace DrameDex.ViewModel
             if (kategorie != null)
             {
                 new PrekodovaniWindow(kategorie) { Owner = Window.GetWindow(this) }.ShowDialog();
+                BindingOperations.GetBindingExpression(dgcPrekodovani.GetCellContent((DataGridRow)sender), TextBlock.TextProperty).UpdateTarget();
             }
         }
     }

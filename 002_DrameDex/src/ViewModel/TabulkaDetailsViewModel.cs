@@ -211,6 +211,7 @@ namespace DrameDex.ViewModel
 
                 // Clearing the generated SQL keeps it consistent with the now empty key list.
                 Tabulka.SQL_GENEROVANI_PK = null;
+                OnPropertyChanged("Tabulka");
             }
             catch (Exception ex)
             {

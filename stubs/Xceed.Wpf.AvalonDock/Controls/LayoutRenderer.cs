@@ -14,16 +14,12 @@ namespace Xceed.Wpf.AvalonDock.Controls
     /// controls, and auto-hidden anchorables become buttons along the bottom edge. Tab controls and
     /// tab items are kept between refreshes, so contents are not moved between visual parents.
     /// </summary>
-    public sealed class LayoutRenderer
+    internal sealed class LayoutRenderer
     {
         private readonly DockPanel _view = new DockPanel { LastChildFill = true };
         private readonly Dictionary<LayoutContent, TabItem> _items = new Dictionary<LayoutContent, TabItem>();
         private readonly Dictionary<LayoutGroupBase, TabControl> _panes = new Dictionary<LayoutGroupBase, TabControl>();
         private readonly List<Panel> _panels = new List<Panel>();
-
-        internal LayoutRenderer()
-        {
-        }
 
         /// <summary>The element that shows the layout.</summary>
         public FrameworkElement View

@@ -77,10 +77,16 @@ namespace Xceed.Wpf.AvalonDock.Layout
                 group.RemoveChild(this);
         }
 
+        /// <summary>A content that another one replaces as the selected one stops being active.</summary>
         private static void OnIsSelectedChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             LayoutContent content = (LayoutContent)d;
-            if (!(bool)e.NewValue || content.Parent == null)
+            if (!(bool)e.NewValue)
+            {
+                content.IsActive = false;
+                return;
+            }
+            if (content.Parent == null)
                 return;
             foreach (LayoutContent sibling in content.Parent.Descendents().OfType<LayoutContent>())
             {
@@ -118,7 +124,6 @@ namespace Xceed.Wpf.AvalonDock.Layout
             "IsVisible", typeof(bool), typeof(LayoutAnchorable), new PropertyMetadata(true, OnIsVisibleChanged));
 
         private bool _canHide = true;
-        private LayoutAnchorablePane _dockedPane;
 
         public bool CanHide
         {
@@ -141,49 +146,27 @@ namespace Xceed.Wpf.AvalonDock.Layout
             anchorable.NotifyLayoutChanged();
         }
 
-        /// <summary>True while the anchorable sits on an anchor side.</summary>
-        public bool IsAutoHidden
-        {
-            get { return Parent is LayoutAnchorGroup; }
-        }
-
         /// <summary>
-        /// Moves an auto-hidden anchorable into a docked LayoutAnchorablePane (below the root panel),
-        /// or a docked one back to the bottom anchor side.
+        /// Moves an auto-hidden anchorable (one on an anchor side) into a new docked
+        /// LayoutAnchorablePane below the root panel; DrameDex docks it and never hides it again.
         /// </summary>
         public void ToggleAutoHide()
         {
             LayoutRoot root = Root;
-            if (root == null)
+            if (root == null || !(Parent is LayoutAnchorGroup))
                 return;
-            if (IsAutoHidden)
+            LayoutAnchorablePane pane = new LayoutAnchorablePane();
+            LayoutPanel rootPanel = root.RootPanel;
+            if (rootPanel == null || rootPanel.Orientation != System.Windows.Controls.Orientation.Vertical)
             {
-                LayoutAnchorablePane pane = _dockedPane != null && _dockedPane.Root == root ? _dockedPane : null;
-                if (pane == null)
-                {
-                    pane = new LayoutAnchorablePane();
-                    LayoutPanel rootPanel = root.RootPanel;
-                    if (rootPanel == null || rootPanel.Orientation != System.Windows.Controls.Orientation.Vertical)
-                    {
-                        LayoutPanel vertical = new LayoutPanel { Orientation = System.Windows.Controls.Orientation.Vertical };
-                        root.RootPanel = vertical;
-                        if (rootPanel != null)
-                            vertical.Children.Add(rootPanel);
-                        rootPanel = vertical;
-                    }
-                    rootPanel.Children.Add(pane);
-                }
-                pane.Children.Add(this);
-                _dockedPane = pane;
+                LayoutPanel vertical = new LayoutPanel { Orientation = System.Windows.Controls.Orientation.Vertical };
+                root.RootPanel = vertical;
+                if (rootPanel != null)
+                    vertical.Children.Add(rootPanel);
+                rootPanel = vertical;
             }
-            else
-            {
-                if (root.BottomSide == null)
-                    root.BottomSide = new LayoutAnchorSide();
-                if (root.BottomSide.Children.Count == 0)
-                    root.BottomSide.Children.Add(new LayoutAnchorGroup());
-                root.BottomSide.Children[0].Children.Add(this);
-            }
+            rootPanel.Children.Add(pane);
+            pane.Children.Add(this);
             IsSelected = true;
         }
     }

@@ -15,7 +15,7 @@ namespace Xceed.Wpf.AvalonDock.Layout
         public new LayoutElement Parent { get; internal set; }
 
         /// <summary>The root of the tree this node belongs to, or null.</summary>
-        public LayoutRoot Root
+        internal LayoutRoot Root
         {
             get
             {
@@ -162,10 +162,6 @@ namespace Xceed.Wpf.AvalonDock.Layout
     {
         private Orientation _orientation = Orientation.Horizontal;
 
-        public LayoutPanel()
-        {
-        }
-
         public Orientation Orientation
         {
             get { return _orientation; }
@@ -200,12 +196,8 @@ namespace Xceed.Wpf.AvalonDock.Layout
         private LayoutPanel _rootPanel;
         private LayoutAnchorSide _bottomSide;
 
-        public LayoutRoot()
-        {
-        }
-
         /// <summary>Raised whenever anything in the tree changes the way it is shown.</summary>
-        public event EventHandler Updated;
+        internal event EventHandler Updated;
 
         public LayoutPanel RootPanel
         {
