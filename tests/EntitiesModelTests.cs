@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Mapping;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.IO;
@@ -14,8 +15,8 @@ using Xunit;
 namespace DrameDex.Tests
 {
     /// <summary>
-    /// Checks the database-first model embedded in DrameDex (Model.Entities.csdl/.ssdl/.msl, named
-    /// by the "Entities" connection string) against the entity classes and against itself.
+    /// Checks the database-first model embedded in DrameDex (the csdl/ssdl/msl resources named by
+    /// the "Entities" connection string) against the entity classes and against itself.
     /// </summary>
     public class EntitiesModelTests
     {
@@ -23,7 +24,15 @@ namespace DrameDex.Tests
 
         private static string Part(string extension)
         {
-            string name = "Model.Entities." + extension;
+            // The resource names come from the Entities connection string of the built program's
+            // config, as EF reads them at run time: res://<assembly>/<resource name>.
+            string config = DrameDexAssembly.Location + ".config";
+            XElement entities = XDocument.Load(config).Descendants("connectionStrings").Elements("add")
+                .Single(e => (string)e.Attribute("name") == nameof(Entities));
+            string path = new EntityConnectionStringBuilder((string)entities.Attribute("connectionString")).Metadata
+                .Split('|').Single(m => m.EndsWith("." + extension));
+            Assert.StartsWith("res://", path);
+            string name = path.Substring(path.IndexOf('/', "res://".Length) + 1);
             using (Stream stream = DrameDexAssembly.GetManifestResourceStream(name))
             {
                 Assert.True(stream != null, name + " is not embedded in " + DrameDexAssembly.GetName().Name);

@@ -28,22 +28,49 @@ namespace DrameDex.Tests
         }
 
         [Fact]
-        public void ProstePrevzetiSpojiZdrojPresShodneKlice()
+        public void ProstePrevzetiCteSloucenouTabulkuPresShodneKlice()
         {
             var ou = OdvozUkaz(Tabulka("ZP161_OSOBY", "ID_DOM", "ID_OS"), "ZP161_OSOBY", "VEK", "id_dom", "id_os");
+            ou.BDBC_SLOUPCE[0].BDBCPRIRAZENE_FIELDY.BDBCTABULKY.BDBC_SLUC1 = new BDBC_SLUC { JMENO = "ZP161_OSOBY_SL" };
 
             string sql = GenerovaniSQL.GenerujSQL(ou, new OU_FUNKCE { ID = 2 });
 
-            Assert.Equal("MERGE INTO ZP161_OSOBY O\nUSING (SELECT id_dom, id_os, D.VEK FROM ZP161_OSOBY_D D) B\n"
+            Assert.Equal("MERGE INTO ZP161_OSOBY O\nUSING (SELECT id_dom, id_os, D.VEK FROM ZP161_OSOBY_SL_D D) B\n"
                 + "ON (O.ID_DOM = B.id_dom AND O.ID_OS = B.id_os)\nWHEN MATCHED THEN UPDATE SET O.X = B.VEK", sql.Replace("\r", ""));
         }
 
         [Fact]
-        public void ProstePrevzetiOdmitneZdrojSJinymiKlici()
+        public void ProstePrevzetiOdmitneZdrojSJinymiKliciADruhyZdroj()
         {
             var ou = OdvozUkaz(Tabulka("ZP161_OSOBY", "ID_DOM", "ID_OS"), "ZP161_DOM", "KRAJ", "ID_DOM");
 
             Assert.Contains("shodné primární klíče", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.GenerujSQL(ou, new OU_FUNKCE { ID = 2 })).Message);
+            ou.CISEL_SEZNAM.Add(new CISEL_SEZNAM());
+            Assert.Contains("Počet zdrojů neodpovídá", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.GenerujSQL(ou, new OU_FUNKCE { ID = 2 })).Message);
+        }
+
+        [Fact]
+        public void PrevzetiSPrekodovanimSestaviCaseAStatusZTabulkyS()
+        {
+            var ou = OdvozUkaz(Tabulka("ZP161_OSOBY", "ID_DOM", "ID_OS"), "ZP161_OSOBY", "VEK", "ID_DOM", "ID_OS");
+            ou.OU_TYP = new OU_TYP { NAZEV = "spojitý" };
+            var k1 = new OU_CATEGORY { HODNOTA = 1, OU_ODVOZ_UKAZ = ou };
+            var k2 = new OU_CATEGORY { HODNOTA = 2, OU_ODVOZ_UKAZ = ou };
+            k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 10, DO = 20, ZPUSOB = TypPrekodovani.Interval.ToString() });
+            k2.OU_PREKODOVANI.Add(new OU_PREKODOVANI { STATUS = (byte)FieldStatus.Refusal, ZPUSOB = TypPrekodovani.Status.ToString() });
+            ou.OU_CATEGORY.Add(k1);
+            ou.OU_CATEGORY.Add(k2);
+
+            string sql = GenerovaniSQL.GenerujSQL(ou, new OU_FUNKCE { ID = 2 });
+
+            Assert.Equal("MERGE INTO ZP161_OSOBY O\nUSING (SELECT ID_DOM, ID_OS, D.VEK, S.VEK status FROM ZP161_OSOBY_D D\n"
+                + "JOIN ZP161_OSOBY_S S USING (ID_DOM, ID_OS)) B\nON (O.ID_DOM = B.ID_DOM AND O.ID_OS = B.ID_OS)\nWHEN MATCHED THEN UPDATE SET O.X = \n"
+                + "CASE\n    WHEN B.status = 0 THEN\n        CASE\n              WHEN B.VEK BETWEEN 10 AND 20 THEN 1\n              ELSE\n                B.VEK\n"
+                + "        END\n    ELSE\n        DECODE(nvl(B.status,1),\n                       3, 2)\nEND", sql.Replace("\r", ""));
+
+            // Kategoriální ukazatel hodnoty mimo pravidla nepřevezme: CASE nemá ELSE.
+            ou.OU_TYP.NAZEV = "kategoriální";
+            Assert.DoesNotContain("ELSE\n                B.VEK", GenerovaniSQL.GenerujSQL(ou, new OU_FUNKCE { ID = 2 }).Replace("\r", ""));
         }
 
         [Fact]
@@ -55,19 +82,29 @@ namespace DrameDex.Tests
 
             Assert.Equal("MERGE INTO ZP161_OSOBY O\nUSING (SELECT ID_DOM, D.KRAJ FROM ZP161_DOM_D D) B\n"
                 + "ON (O.ID_DOM = B.ID_DOM)\nWHEN MATCHED THEN UPDATE SET O.X = B.KRAJ", sql.Replace("\r", ""));
+
+            var stejne = OdvozUkaz(Tabulka("ZP161_OSOBY", "ID_DOM", "ID_OS"), "ZP161_OSOBY", "VEK", "ID_DOM", "ID_OS");
+            Assert.Contains("menší počet", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.GenerujSQL(stejne, new OU_FUNKCE { ID = 3 })).Message);
+            var cizi = OdvozUkaz(Tabulka("ZP161_OSOBY", "ID_DOM", "ID_OS"), "ZP161_BYT", "PLOCHA", "ID_BYT");
+            Assert.Contains("Sloupec ID_BYT neexistuje", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.GenerujSQL(cizi, new OU_FUNKCE { ID = 3 })).Message);
         }
 
         [Fact]
         public void PrevzetiZPodrizeneFiltrujeKlicNavicKonstantou()
         {
             var ou = OdvozUkaz(Tabulka("ZP161_DOM", "ID_DOM"), "ZP161_OSOBY", "VEK", "ID_DOM", "ID_OS");
-            ou.OU_PARAM_FCE.Add(new OU_PARAM_FCE { TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = "1" });
+            ou.OU_PARAM_FCE.Add(new OU_PARAM_FCE { TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = "1' OR '1'='1" });
 
             string sql = GenerovaniSQL.GenerujSQL(ou, new OU_FUNKCE { ID = 4 });
 
-            Assert.Equal("MERGE INTO ZP161_DOM O\nUSING (SELECT ID_DOM, ID_OS, D.VEK FROM ZP161_OSOBY_D D where ID_OS= '1') B\n"
+            Assert.Equal("MERGE INTO ZP161_DOM O\nUSING (SELECT ID_DOM, ID_OS, D.VEK FROM ZP161_OSOBY_D D where ID_OS= '1'' OR ''1''=''1') B\n"
                 + "ON (O.ID_DOM = B.ID_DOM)\nWHEN MATCHED THEN UPDATE SET O.X = B.VEK", sql.Replace("\r", ""));
             Assert.Equal("ID_OS", GenerovaniSQL.NeshodnySloupecPK(new[] { "ID_DOM" }.ToList(), new[] { "id_dom", "ID_OS" }.ToList()));
+
+            var dvaNavic = OdvozUkaz(Tabulka("ZP161_DOM", "ID_DOM"), "ZP161_CLENOVE", "VEK", "ID_DOM", "ID_OS", "ID_CL");
+            dvaNavic.OU_PARAM_FCE.Add(new OU_PARAM_FCE { TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = "1" });
+            Assert.Contains("o jeden primární klíč navíc", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.GenerujSQL(dvaNavic, new OU_FUNKCE { ID = 4 })).Message);
+            Assert.Contains("Více jak 1", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.NeshodnySloupecPK(new[] { "ID_DOM" }.ToList(), new[] { "ID_OS", "ID_CL" }.ToList())).Message);
         }
 
         [Fact]
@@ -94,6 +131,7 @@ namespace DrameDex.Tests
             Assert.Equal("MERGE INTO ZP161_DOM O\nUSING (SELECT ID_DOM, ROK FROM ZT161_DOM_D D) B\nON (O.ID_DOM = B.ID_DOM AND O.ROK = B.ROK)\n"
                 + "WHEN NOT MATCHED THEN INSERT (O.ID_DOM, O.ROK)\nVALUES (B.ID_DOM, B.ROK)", sql.Replace("\r", ""));
             Assert.Contains("Sloupec ID_OS neexistuje", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.ZalozeniPK(Tabulka("ZP161_OS", "ID_OS"), vzor)).Message);
+            Assert.Contains("Chybý primarní klíč", Assert.ThrowsAny<System.Exception>(() => GenerovaniSQL.ZalozeniPK(Tabulka("ZP161_OS"), vzor)).Message);
         }
     }
 }

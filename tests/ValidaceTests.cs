@@ -9,29 +9,16 @@ namespace DrameDex.Tests
     public class ValidaceTests
     {
         [Theory]
-        [InlineData(null)]
-        [InlineData("TABULKA_Č")]
-        [InlineData("SELECT")]
-        [InlineData("A123456789012345678901234567890")]
-        public void JmenaKonvenceOracleOdmitneNeplatneJmeno(string Jmeno)
+        [InlineData(null, "Jméno nesmí být prázdné.")]
+        [InlineData("TABULKA_Č", "Jméno musí začínat písmenem a obsahovat jen písmena bez diakritiky, číslice a znaky _ $ #.")]
+        [InlineData("SELECT", "Jméno SELECT je rezervované slovo Oracle.")]
+        [InlineData("A123456789012345678901234567890", "Jméno může mít nejvýše 30 znaků.")]
+        [InlineData("ZP161_OU_vek_nejstarsiho_clena", null)]
+        public void NazevOdvozUkazDodrziKonvenciOracle(string Jmeno, string Chyba)
         {
-            Assert.NotNull(Validace.JmenaKonvenceOracle(Jmeno));
-        }
+            var ou = new OU_ODVOZ_UKAZ { NAZEV = Jmeno, OU_TAB = new OU_TAB() };
 
-        [Fact]
-        public void JmenaKonvenceOraclePrijmeVychoziJmenoView()
-        {
-            Assert.Null(Validace.JmenaKonvenceOracle("ZP161_OU_doplnit_V"));
-        }
-
-        [Fact]
-        public void PrefixJmenaTabulkyMaPetZnaku()
-        {
-            var metod = new ULOHA_METOD_OBDOBI { OBDOBI = "161", ULOHA_METOD = new ULOHA_METOD { PREFIX = "ZP" } };
-            var teren = new ULOHA_OBDOBI { OBDOBI = "161", ULOHA = new ULOHA { PREFIX_ULOHY = "ZT" } };
-
-            Assert.Equal("ZP161", Validace.PrefixJmenaTabulky(metod));
-            Assert.Equal("ZT161", Validace.PrefixJmenaTabulky(teren));
+            Assert.Equal(Chyba, ((System.ComponentModel.IDataErrorInfo)ou)["NAZEV"]);
         }
 
         [Fact]

@@ -30,6 +30,7 @@ namespace DrameDex.Tests
         [Fact]
         public void PridejZdrojovyOdvozUkazHlidaGeneraciAPoradi()
         {
+            var tab0 = new OU_TAB { JMENO = "ZP161_0", PORADI = 0 };
             var tab1 = new OU_TAB { JMENO = "ZP161_A", PORADI = 1 };
             var tab2 = new OU_TAB { JMENO = "ZP161_B", PORADI = 2 };
             var cil = OU("CIL", tab1, 2, 2);
@@ -38,6 +39,8 @@ namespace DrameDex.Tests
             Assert.Contains("Generace", Assert.Throws<ValidationException>(() => cil.PridejZdrojovyOdvozUkaz(OU("VYSSI_GEN", tab1, 3, 1))).Message);
             Assert.Contains("Pořadí výpočtu", Assert.Throws<ValidationException>(() => cil.PridejZdrojovyOdvozUkaz(OU("VYSSI_PORADI", tab1, 2, 3))).Message);
             Assert.Contains("Generaca se nemohou rovnat", Assert.Throws<ValidationException>(() => cil.PridejZdrojovyOdvozUkaz(OU("POZDEJSI_TAB", tab2, 2, 1))).Message);
+            Assert.Contains("Generace", Assert.Throws<ValidationException>(() => cil.PridejZdrojovyOdvozUkaz(OU("POZDEJSI_VYSSI_GEN", tab2, 3, 1))).Message);
+            Assert.Contains("Generace", Assert.Throws<ValidationException>(() => cil.PridejZdrojovyOdvozUkaz(OU("DRIVEJSI_VYSSI_GEN", tab0, 3, 1))).Message);
 
             var zdroj = OU("ZDROJ", tab2, 1, 5);
             cil.PridejZdrojovyOdvozUkaz(zdroj);
@@ -72,17 +75,31 @@ namespace DrameDex.Tests
             var tab = new OU_TAB { JMENO = "ZP161_A" };
             tab.OU_PRIMARNI_KLICE.Add(new OU_PRIMARNI_KLICE { JMENO = "ID_DOM" });
             var ou = OU("ID_DOM", tab, 1, 1);
-            OU("JINY", tab, 1, 1);
+            var jiny = OU("JINY", tab, 1, 1);
 
             Assert.Contains("sloupec PK", Chyba(ou, "NAZEV"));
             Assert.NotNull(Chyba(ou, "PORADI_VYPOCTU"));
             Assert.Equal(2, Validace.ValidacniChyby.Count(ch => ch.Objekt == ou));
+            ou.NAZEV = "jiny";
+            Assert.Contains("jako jiný odvozený ukazatel", Chyba(ou, "NAZEV"));
 
             ou.NAZEV = "VEK";
             ou.PORADI_VYPOCTU = 2;
             Assert.Null(Chyba(ou, "NAZEV"));
             Assert.Null(Chyba(ou, "PORADI_VYPOCTU"));
             Assert.DoesNotContain(Validace.ValidacniChyby, ch => ch.Objekt == ou);
+
+            ou.OU_ODVOZ_UKAZ1.Add(jiny);
+            jiny.GENERACE = 2;
+            Assert.Equal("Generace zdrojového odvozeného ukazatele je vyšší.", Chyba(ou, "GENERACE"));
+            jiny.GENERACE = 1;
+            Assert.Null(Chyba(ou, "GENERACE"));
+
+            ou.DATA_TYP = (int)DatoveTypy.číslo;
+            ou.DATA_TYP_P1 = 39;
+            Assert.Equal("Pro vybraný datový typ se musí parametr nacházet v rozmezí 1-38.", Chyba(ou, "DATA_TYP_P1"));
+            ou.DATA_TYP_P1 = 38;
+            Assert.Null(Chyba(ou, "DATA_TYP_P1"));
         }
 
         [Fact]
@@ -98,6 +115,9 @@ namespace DrameDex.Tests
             Assert.Contains("stejným jménem", Chyba(tab, "JMENO"));
             Assert.Equal("Primární klíč nesmí být prázdný.", Chyba(tab, "OU_PRIMARNI_KLICE"));
             Assert.Equal(2, Validace.ValidacniChyby.Count(ch => ch.Objekt == tab));
+            Assert.Equal("Stejné pořadí pro více tabulek.", Chyba(tab, "PORADI"));
+            tab.PORADI = 1;
+            Assert.Null(Chyba(tab, "PORADI"));
 
             var ou = new OU_ODVOZ_UKAZ();
             var k1 = new OU_CATEGORY { HODNOTA = 1, POPIS = "ano", OU_ODVOZ_UKAZ = ou };
@@ -109,26 +129,26 @@ namespace DrameDex.Tests
             Assert.Contains(Validace.ValidacniChyby, ch => ch.Objekt == k2 && ch.DataContextOknaChyby == ou);
         }
 
-        private static PrekodovaniViewModel Prekodovani(OU_CATEGORY Kategorie, TypPrekodovani Druh, decimal Od, decimal Do = 0)
+        private static string ChybaPrekodovani(OU_CATEGORY Kategorie, TypPrekodovani Druh, decimal Od, decimal Do = 0)
         {
             // Konstruktor se ptá WPF na režim návrháře; pravidla samotná WPF nepotřebují.
             var vm = (PrekodovaniViewModel)FormatterServices.GetUninitializedObject(typeof(PrekodovaniViewModel));
             vm.Kategorie = Kategorie;
             vm.Od = Od;
             vm.Do = Do;
-            return vm;
+            try
+            {
+                vm.KontrolaNovehoPrekodovani(Druh);
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
         }
 
-        [Theory]
-        [InlineData(TypPrekodovani.Konstanta, 15, 0, "intervalu")]
-        [InlineData(TypPrekodovani.Interval, 5, 12, "Interval obsahuje")]
-        [InlineData(TypPrekodovani.Interval, 30, 20, "Od musí být menší")]
-        [InlineData(TypPrekodovani.Vetsi, 15, 0, "dříve definované")]
-        [InlineData(TypPrekodovani.Mensi, 15, 0, "dříve definované")]
-        [InlineData(TypPrekodovani.NeRovno, 40, 0, "pouze u jedné")]
-        [InlineData(TypPrekodovani.Konstanta, 25, 0, null)]
-        [InlineData(TypPrekodovani.Interval, 21, 30, null)]
-        public void PrekodovaniNesmiPrekrytJinaPravidla(TypPrekodovani Druh, int Od, int Do, string Chyba)
+        [Fact]
+        public void PrekodovaniNesmiPrekrytJinaPravidla()
         {
             var ou = new OU_ODVOZ_UKAZ();
             var k1 = new OU_CATEGORY { HODNOTA = 1, OU_ODVOZ_UKAZ = ou };
@@ -136,13 +156,26 @@ namespace DrameDex.Tests
             ou.OU_CATEGORY.Add(k1);
             ou.OU_CATEGORY.Add(k2);
             k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 10, DO = 20, ZPUSOB = TypPrekodovani.Interval.ToString(), OU_CATEGORY = k1 });
-            k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 50, ZPUSOB = TypPrekodovani.NeRovno.ToString(), OU_CATEGORY = k1 });
 
-            var vm = Prekodovani(k2, Druh, Od, Do);
-            if (Chyba == null)
-                vm.KontrolaNovehoPrekodovani(Druh);
-            else
-                Assert.Contains(Chyba, Assert.ThrowsAny<Exception>(() => vm.KontrolaNovehoPrekodovani(Druh)).Message);
+            // Jen interval 10..20: žádné jiné pravidlo nezakryje, co se hlídá.
+            Assert.Contains("intervalu", ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 10));
+            Assert.Contains("intervalu", ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 20));
+            Assert.Null(ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 25));
+            Assert.Contains("Od musí být menší", ChybaPrekodovani(k2, TypPrekodovani.Interval, 30, 30));
+            Assert.Contains("Interval obsahuje", ChybaPrekodovani(k2, TypPrekodovani.Interval, 5, 12));
+            Assert.Contains("Interval obsahuje", ChybaPrekodovani(k2, TypPrekodovani.Interval, 15, 25));
+            Assert.Null(ChybaPrekodovani(k2, TypPrekodovani.Interval, 21, 30));
+            Assert.Contains("dříve definované", ChybaPrekodovani(k2, TypPrekodovani.Vetsi, 15));
+            Assert.Contains("dříve definované", ChybaPrekodovani(k2, TypPrekodovani.Mensi, 15));
+
+            // Konstanta, Větší a Nerovná se až teď: dříve by jejich OD zakrylo Větší a Menší výše.
+            k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 30, ZPUSOB = TypPrekodovani.Konstanta.ToString(), OU_CATEGORY = k1 });
+            k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 100, ZPUSOB = TypPrekodovani.Vetsi.ToString(), OU_CATEGORY = k1 });
+            k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 50, ZPUSOB = TypPrekodovani.NeRovno.ToString(), OU_CATEGORY = k1 });
+            Assert.Contains("již odvozený ukazatel obsahuje", ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 30));
+            Assert.Contains("dříve definované", ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 150));
+            Assert.Contains("pouze u jedné", ChybaPrekodovani(k2, TypPrekodovani.NeRovno, 40));
+            Assert.Contains("již odvozený ukazatel obsahuje", ChybaPrekodovani(k1, TypPrekodovani.NeRovno, 50));
         }
     }
 }
