@@ -16,7 +16,7 @@ namespace DrameDex.Tests
         [InlineData("ZP161_OU_vek_nejstarsiho_clena", null)]
         public void NazevOdvozUkazDodrziKonvenciOracle(string Jmeno, string Chyba)
         {
-            var ou = new OU_ODVOZ_UKAZ { NAZEV = Jmeno, OU_TAB = new OU_TAB() };
+            var ou = new OU_ODVOZ_UKAZ { NAZEV = Jmeno, OU_TAB = new OU_TAB { OU_ODVOZ_UKAZ = { new OU_ODVOZ_UKAZ { NAZEV = "JINY" } } } };
 
             Assert.Equal(Chyba, ((System.ComponentModel.IDataErrorInfo)ou)["NAZEV"]);
         }
@@ -36,6 +36,28 @@ namespace DrameDex.Tests
             sloupec.DATA_TYP = "varchar2(10)";
             Assert.Null(((System.ComponentModel.IDataErrorInfo)sloupec)["DATA_TYP"]);
             Assert.DoesNotContain(Validace.ValidacniChyby, ch => ch.Objekt == sloupec);
+        }
+
+        [Fact]
+        public void NovySloupecBezJmenaHlasiPrazdneJmeno()
+        {
+            var tabulka = new EXT_TABULKY();
+            var sloupec = new EXT_SLOUPCE { JMENO = "SLOUPEC", EXT_TABULKY = tabulka };
+            var novy = new EXT_SLOUPCE { EXT_TABULKY = tabulka };
+            tabulka.EXT_SLOUPCE.Add(sloupec);
+            tabulka.EXT_SLOUPCE.Add(novy);
+
+            Assert.Equal("Jméno nesmí být prázdné.", ((System.ComponentModel.IDataErrorInfo)novy)["JMENO"]);
+            Assert.Null(((System.ComponentModel.IDataErrorInfo)sloupec)["JMENO"]);
+        }
+
+        [Fact]
+        public void DatovyTypUrciKodISdilenyNazevATypBezRozmeru()
+        {
+            Assert.Equal(DatoveTypy.kategorie, DD.TypPod("int", "k", null, null));
+            Assert.Equal(DatoveTypy.číslo, DD.TypPod("int", null, null, null));
+            Assert.Equal(DatoveTypy.interval_rok, DD.TypPod(new datovyTyp { Nazev = "INTERVAL", Kod = "j" }));
+            Assert.Throws<Exception>(() => DD.TypPod(new datovyTyp { Nazev = "decimal", Kod = "f", N = 12, M = 2 }));
         }
     }
 }

@@ -106,13 +106,17 @@ namespace DrameDex.Tests
         public void ChybyTabulkyAKategorieHlidajiPrefixAJedinecnost()
         {
             var obdobi = new ULOHA_METOD_OBDOBI { OBDOBI = "161", ULOHA_METOD = new ULOHA_METOD { PREFIX = "ZP" } };
-            var tab = new OU_TAB { JMENO = "XX161_A", ULOHA_METOD_OBDOBI = obdobi, ID = 1 };
+            // Neuložené tabulky mají obě výchozí ID.
+            var tab = new OU_TAB { JMENO = "XX161_A", ULOHA_METOD_OBDOBI = obdobi };
             obdobi.OU_TAB.Add(tab);
-            obdobi.OU_TAB.Add(new OU_TAB { JMENO = "ZP161_A", ID = 2 });
+            obdobi.OU_TAB.Add(new OU_TAB { JMENO = "ZP161_A" });
 
             Assert.Equal("Jméno tabulky musí začínat prefixem: ZP161", Chyba(tab, "JMENO"));
             tab.JMENO = "ZP161_a";
             Assert.Contains("stejným jménem", Chyba(tab, "JMENO"));
+            tab.JMENO = null;
+            Assert.Equal("Jméno nesmí být prázdné.", Chyba(tab, "JMENO"));
+            tab.JMENO = "ZP161_a";
             Assert.Equal("Primární klíč nesmí být prázdný.", Chyba(tab, "OU_PRIMARNI_KLICE"));
             Assert.Equal(2, Validace.ValidacniChyby.Count(ch => ch.Objekt == tab));
             Assert.Equal("Stejné pořadí pro více tabulek.", Chyba(tab, "PORADI"));
@@ -161,6 +165,7 @@ namespace DrameDex.Tests
             Assert.Contains("intervalu", ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 10));
             Assert.Contains("intervalu", ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 20));
             Assert.Null(ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 25));
+            Assert.Contains("Interval obsahuje", ChybaPrekodovani(k2, TypPrekodovani.Interval, 12, 18));
             Assert.Contains("Od musí být menší", ChybaPrekodovani(k2, TypPrekodovani.Interval, 30, 30));
             Assert.Contains("Interval obsahuje", ChybaPrekodovani(k2, TypPrekodovani.Interval, 5, 12));
             Assert.Contains("Interval obsahuje", ChybaPrekodovani(k2, TypPrekodovani.Interval, 15, 25));
@@ -168,10 +173,13 @@ namespace DrameDex.Tests
             Assert.Contains("dříve definované", ChybaPrekodovani(k2, TypPrekodovani.Vetsi, 15));
             Assert.Contains("dříve definované", ChybaPrekodovani(k2, TypPrekodovani.Mensi, 15));
 
-            // Konstanta, Větší a Nerovná se až teď: dříve by jejich OD zakrylo Větší a Menší výše.
+            // Konstanta, Větší, Nerovná se a Menší až teď: dříve by jejich OD zakrylo Větší a Menší výše.
             k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 30, ZPUSOB = TypPrekodovani.Konstanta.ToString(), OU_CATEGORY = k1 });
             k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 100, ZPUSOB = TypPrekodovani.Vetsi.ToString(), OU_CATEGORY = k1 });
             k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 50, ZPUSOB = TypPrekodovani.NeRovno.ToString(), OU_CATEGORY = k1 });
+            k1.OU_PREKODOVANI.Add(new OU_PREKODOVANI { OD = 5, ZPUSOB = TypPrekodovani.Mensi.ToString(), OU_CATEGORY = k1 });
+            Assert.Contains("dříve definované", ChybaPrekodovani(k2, TypPrekodovani.Vetsi, 150));
+            Assert.Contains("dříve definované", ChybaPrekodovani(k2, TypPrekodovani.Mensi, 3));
             Assert.Contains("již odvozený ukazatel obsahuje", ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 30));
             Assert.Contains("dříve definované", ChybaPrekodovani(k2, TypPrekodovani.Konstanta, 150));
             Assert.Contains("pouze u jedné", ChybaPrekodovani(k2, TypPrekodovani.NeRovno, 40));

@@ -52,7 +52,7 @@ namespace DrameDex.Model
                             listValidace.Add(new ValidacniChyba(chyba, nameof(EXT_SLOUPCE), this, columnName, this));
 
                         //Kontrola duplicitního jména
-                        if (EXT_TABULKY != null && EXT_TABULKY.EXT_SLOUPCE.Any(o => o.JMENO.ToUpper() == JMENO.ToUpper() && o != this))
+                        if (EXT_TABULKY != null && JMENO != null && EXT_TABULKY.EXT_SLOUPCE.Any(o => o.JMENO?.ToUpper() == JMENO.ToUpper() && o != this))
                             listValidace.Add(new ValidacniChyba(string.Format("Sloupec s názvem {0} je již v tabulce obsažen.", JMENO), nameof(EXT_SLOUPCE), this, columnName, this));
                         break;
                     case nameof(DATA_TYP):

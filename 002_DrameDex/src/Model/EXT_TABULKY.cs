@@ -46,8 +46,8 @@ namespace DrameDex.Model
                 {
                     case nameof(JMENO_ID):
                         // A table name must start with EXT_, case-insensitively, so "ext_data"
-                        // passes.
-                        if (!JMENO_ID.ToUpper().StartsWith("EXT_"))
+                        // passes; a table with no name yet lacks it too.
+                        if (JMENO_ID == null || !JMENO_ID.ToUpper().StartsWith("EXT_"))
                             listValidace.Add(new ValidacniChyba("Jméno tabulky musí začínat prefixem EXT_", nameof(EXT_TABULKY), this, columnName, this));
 
                         chyba = Validace.JmenaKonvenceOracle(JMENO_ID);
@@ -58,8 +58,8 @@ namespace DrameDex.Model
                         // just the in-memory ones, so each name change reads the whole set.
                         TabulkyEXT = (DBContext.Instance.Entity.EXT_TABULKY.ToList());
                         // The table itself is excluded so an unchanged name is not reported as its
-                        // own duplicate.
-                        if (TabulkyEXT.Any(o => o.JMENO_ID.ToUpper() == JMENO_ID.ToUpper() && o != this))
+                        // own duplicate; tables with no name yet have nothing to duplicate.
+                        if (JMENO_ID != null && TabulkyEXT.Any(o => o.JMENO_ID?.ToUpper() == JMENO_ID.ToUpper() && o != this))
                             listValidace.Add(new ValidacniChyba(string.Format("Tabulka s názvem {0}, již existuje.", JMENO_ID), nameof(EXT_TABULKY), this, columnName, this));
                         break;
                     case nameof(POPIS):

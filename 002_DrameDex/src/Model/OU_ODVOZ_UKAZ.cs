@@ -111,10 +111,11 @@ namespace DrameDex.Model
                     prdel.tblHodnotaLabel.Text = "Konstanta: ";
                     odpoved=prdel.ShowDialog();
 
-                    // The parameter row is added before the dialog result is checked, so a
-                    // cancelled dialog still leaves it in the context.
+                    // The parameter row goes into the context only when the dialog is
+                    // confirmed, so a cancelled dialog leaves nothing to save.
                     OU_PARAM_FCE konstanta = new OU_PARAM_FCE { OU_ODVOZ_UKAZ = this, TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = prdel.tbKonstanta.Text };
-                    DBContext.Instance.Entity.OU_PARAM_FCE.Add(konstanta);
+                    if (odpoved == true)
+                        DBContext.Instance.Entity.OU_PARAM_FCE.Add(konstanta);
                     break;
 
                 case "Podřízené převzetí":
@@ -139,7 +140,8 @@ namespace DrameDex.Model
                         ignorovatSloupec = new OU_PARAM_FCE { OU_ODVOZ_UKAZ = this, TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = prdel.tbKonstanta.Text };
                     }
 
-                    DBContext.Instance.Entity.OU_PARAM_FCE.Add(ignorovatSloupec);
+                    if (odpoved == true)
+                        DBContext.Instance.Entity.OU_PARAM_FCE.Add(ignorovatSloupec);
                     break;
                     
             }
@@ -345,16 +347,16 @@ namespace DrameDex.Model
                         }
 
                         // Names are compared case-insensitively because Oracle folds unquoted
-                        // identifiers to upper case. A null NAZEV on any indicator in the table
-                        // throws here.
-                        if (OU_TAB.OU_ODVOZ_UKAZ.Any(o => o.NAZEV.ToUpper() == NAZEV.ToUpper() && !(o == this)))
+                        // identifiers to upper case. An indicator with no name yet is reported
+                        // above as empty and has nothing to duplicate.
+                        if (NAZEV != null && OU_TAB.OU_ODVOZ_UKAZ.Any(o => o.NAZEV?.ToUpper() == NAZEV.ToUpper() && !(o == this)))
                         {
                             seznamChyb.Add(new ValidacniChyba(string.Format("Odvozený ukazatel má stejný název ({0}) jako jiný odvozený ukazatel ve stejné tabulce.", NAZEV), "OU_ODVOZ_UKAZ", this, columnName, this));
                         }
 
                         // The name also must not clash with a key column, since both become
                         // columns of the same table.
-                        if (OU_TAB.OU_PRIMARNI_KLICE.Any(p => p.JMENO.ToUpper() == NAZEV.ToUpper()))
+                        if (NAZEV != null && OU_TAB.OU_PRIMARNI_KLICE.Any(p => p.JMENO.ToUpper() == NAZEV.ToUpper()))
                         {
                             seznamChyb.Add(new ValidacniChyba(string.Format("Odvozený ukazatel má stejný název ({0}) jako sloupec PK ve stejné tabulce.", NAZEV), "OU_ODVOZ_UKAZ", this, columnName, this));
                         }

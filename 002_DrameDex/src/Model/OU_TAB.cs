@@ -182,16 +182,15 @@ namespace DrameDex.Model
                             }
 
                             // The required prefix is the period's table prefix followed by an
-                            // underscore. A null JMENO throws here.
-                            if (!JMENO.StartsWith(Validace.PrefixJmenaTabulky(ULOHA_METOD_OBDOBI) + "_"))
+                            // underscore. A null JMENO is reported above as empty.
+                            if (JMENO != null && !JMENO.StartsWith(Validace.PrefixJmenaTabulky(ULOHA_METOD_OBDOBI) + "_"))
                             {
                                 ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba("Jméno tabulky musí začínat prefixem: " + Validace.PrefixJmenaTabulky(ULOHA_METOD_OBDOBI), "OU_TAB", this, "JMENO", this));
                             }
 
-                            // Names are compared case-insensitively, and IDs tell the row apart
-                            // from the others. Unsaved tables may share an ID, so they can report
-                            // each other as duplicates.
-                            if (ULOHA_METOD_OBDOBI.OU_TAB.Any(t => t.JMENO.ToUpper() == JMENO.ToUpper() && t.ID != ID))
+                            // Names are compared case-insensitively, and the table itself is
+                            // excluded by reference, since unsaved tables share the default ID.
+                            if (JMENO != null && ULOHA_METOD_OBDOBI.OU_TAB.Any(t => t.JMENO?.ToUpper() == JMENO.ToUpper() && t != this))
                             {
                                 ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba("Vybrané období obsahuje tabulku se stejným jménem: " + JMENO, "OU_TAB", this, "JMENO", this));
                             }
@@ -209,7 +208,7 @@ namespace DrameDex.Model
 
                     case "PORADI":
                         {
-                            // Unlike the name check, this compares by reference, so another
+                            // Like the name check, this compares by reference, so another
                             // unsaved table with the same ID still counts as a clash.
                             if (ULOHA_METOD_OBDOBI.OU_TAB.Any(t => t.PORADI == PORADI && t != this))
                             {

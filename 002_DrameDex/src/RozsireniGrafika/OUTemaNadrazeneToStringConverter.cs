@@ -16,7 +16,8 @@ namespace DrameDex.RozsireniGrafika
             OU_TEMATA odvozniUkaz = values[0] as OU_TEMATA;
             System.Collections.ObjectModel.ObservableCollection<OU_TEMATA> vsechnyOUTemata = values[1] as System.Collections.ObjectModel.ObservableCollection<OU_TEMATA>;
 
-            // With no topic bound, the result is an empty string.
+            // With no topic bound, or no parent found among the topics, the result is an empty
+            // string.
             string vrat = "";
 
             if (odvozniUkaz != null)
@@ -24,9 +25,10 @@ namespace DrameDex.RozsireniGrafika
                 // The parent code is KOD up to the first dot, e.g. "12.3" gives "12". A KOD
                 // without a dot resolves to itself.
                 string kodNad = odvozniUkaz.KOD.Split('.').FirstOrDefault();
-                OU_TEMATA ouNadrazene = vsechnyOUTemata.Where(t => t.KOD == kodNad).FirstOrDefault();
+                OU_TEMATA ouNadrazene = vsechnyOUTemata?.Where(t => t.KOD == kodNad).FirstOrDefault();
 
-                vrat = ouNadrazene.POPISEK;
+                if (ouNadrazene != null)
+                    vrat = ouNadrazene.POPISEK;
             }
             return vrat;
         }

@@ -116,12 +116,14 @@ namespace DrameDex.RozsireniGrafika
                 StringBuilder PlainText = new StringBuilder();
                 // Inlines uchovávají jednotlivé úseky v odstavci
                 // Vytvořit list z inlines s traceback na index, kde začínají v PlainTextu
-                foreach (Run inln in para.Inlines)
+                foreach (Inline inln in para.Inlines)
                 {
                     // Each Run is recorded with its start offset; for example Runs "select " and
-                    // "x" give offsets 0 and 7.
-                    InLines.Add(new ParagraphStruktura { Inline = inln, indexStart = PlainText.Length });
-                    PlainText.Append(inln.Text);
+                    // "x" give offsets 0 and 7. Other inlines, such as the LineBreak of
+                    // Shift+Enter, only add their text, so the offsets keep to paraRozsah.Text.
+                    if (inln is Run run)
+                        InLines.Add(new ParagraphStruktura { Inline = run, indexStart = PlainText.Length });
+                    PlainText.Append(new TextRange(inln.ElementStart, inln.ElementEnd).Text);
                 }
 
                 // Matches are taken from paraRozsah.Text but positioned through the Run offsets,
@@ -252,11 +254,13 @@ namespace DrameDex.RozsireniGrafika
         protected override void OnPreviewKeyDown(System.Windows.Input.KeyEventArgs e)
         {
             base.OnPreviewKeyDown(e);
-            // Ctrl+Z is handled here after the base handler runs.
+            // Ctrl+Z is handled here after the base handler runs, and marked handled so the
+            // built-in undo does not take a second step.
             if (e.Key == System.Windows.Input.Key.Z && System.Windows.Input.Keyboard.Modifiers == System.Windows.Input.ModifierKeys.Control)
             {
                 if (this.CanUndo == true)
                     this.Undo();
+                e.Handled = true;
             }
         }
 

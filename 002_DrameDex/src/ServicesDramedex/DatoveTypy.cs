@@ -36,8 +36,8 @@ namespace DrameDex.ServicesDramedex
 
         /// <summary>
         /// Several types share one database name, and the first entry in table order wins. So int
-        /// resolves to číslo, long to číselník and INTERVAL to interval_den. NotSet is left out
-        /// because its name is null.
+        /// alone resolves to číslo, long to číselník and INTERVAL to interval_den. NotSet is left
+        /// out because its name is null.
         /// </summary>
         private static Dictionary<String, datovyTyp> NazvyTabs = TypyTab.Values
             .Where(v => v.Nazev != null)
@@ -52,10 +52,11 @@ namespace DrameDex.ServicesDramedex
         public static datovyTyp TypPod(string nazev, string kod)
         {
             datovyTyp DT = null;
-            // A name that is not varchar2, or a name with no code, is looked up by name first. If
-            // that fails, the lookup falls back to the code.
+            // A name that is not varchar2, or a name with no code, is looked up by its code when
+            // the code's type has that name (int with k gives kategorie), else by name. If that
+            // fails, the lookup falls back to the code.
             if (nazev != DD.T_retezec || String.IsNullOrEmpty(kod))
-                try { DT = NazvyTabs[nazev]; }
+                try { DT = (kod != null && KodyTabs.TryGetValue(kod, out DT) && DT.Nazev == nazev) ? DT : NazvyTabs[nazev]; }
                 catch
                 {
                     KodyTabs.TryGetValue((String.IsNullOrEmpty(kod)) ? "" : kod, out DT);
@@ -109,8 +110,8 @@ namespace DrameDex.ServicesDramedex
 
             string nazev = (string)nazevPI.GetValue(plsql, null);
             string kod = (string)kodPI.GetValue(plsql, null);
-            int? n = NO.TypePars<int?>(nPI.GetValue(plsql, null).ToString(), 0);
-            int? m = NO.TypePars<int?>(mPI.GetValue(plsql, null).ToString(), 0);
+            int? n = NO.TypePars<int?>(nPI.GetValue(plsql, null)?.ToString(), 0);
+            int? m = NO.TypePars<int?>(mPI.GetValue(plsql, null)?.ToString(), 0);
             return TypPod(nazev, kod, n, m);
         }
 

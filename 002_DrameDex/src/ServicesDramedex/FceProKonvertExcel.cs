@@ -6,6 +6,7 @@ namespace DrameDex.ServicesDramedex
     using System.Text.RegularExpressions;
 
     using NPOI.SS.UserModel;
+    using NPOI.SS.Util;
 
     public class FceProKonvertExcel
     {
@@ -107,14 +108,15 @@ namespace DrameDex.ServicesDramedex
             else if (DateTime.TryParse(s1, out dtresult))
             {
                 // Strings of 10 characters or fewer are treated as date only and get built-in
-                // format 14. Longer strings get the date-time format 22.
+                // format 14. Longer strings get the date-time format 22. The cell is moved to a
+                // workbook style with that format, so cells sharing its old style keep theirs.
                 if (s1.Length <= 10)
                 {
-                    c1.CellStyle.DataFormat = 14;
+                    CellUtil.SetCellStyleProperty(c1, CellUtil.DATA_FORMAT, (short)14);
                 }
                 else
                 {
-                    c1.CellStyle.DataFormat = 22;
+                    CellUtil.SetCellStyleProperty(c1, CellUtil.DATA_FORMAT, (short)22);
                 }
 
                 c1.SetCellValue(dtresult);
@@ -128,12 +130,12 @@ namespace DrameDex.ServicesDramedex
 
         /// <summary>
         /// Takes codes from the first bracketed part of each header in row 0. For example, "Věk
-        /// [v1]" gives "v1". Returns null when row 0 has no cells.
+        /// [v1]" gives "v1". Returns null when there is no row 0 or it has no cells.
         /// </summary>
         public static Dictionary<string, int> ParseColumnsDims(ISheet sheetA)
         {
-            var items = sheetA.GetRow(0).Cells.Select(v => v.StringCellValue.Trim()).ToList();
-            if (items.Count > 0)
+            var items = sheetA.GetRow(0)?.Cells.Select(v => v.ToString().Trim()).ToList();
+            if (items?.Count > 0)
             {
                 var validitems = new List<string>();
 

@@ -446,10 +446,11 @@ SET {OdvozUkaz.NAZEV} = '{Hodnota?.Replace("'", "''")}'";
 
             string[] Res = new string[3];
 
-            bool NeRovno = false;
             string DecodeOd = "";
             string DecodeStatus = "";
             foreach (var c in OdvozUkaz.OU_CATEGORY) {
+                // Each category writes its not-equal rules once, as one condition.
+                bool NeRovno = false;
                 foreach (var p in c.OU_PREKODOVANI) {
                     if (p.ZPUSOB == TypPrekodovani.Konstanta.ToString()) {
                         // OD and HODNOTA are inserted into the SQL unquoted, so they must already

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Controls;
 
@@ -10,7 +11,7 @@ namespace DrameDex.ServicesDramedex
 {
     /// <summary>
     /// Collection that raises a single Reset notification per bulk operation instead of one event
-    /// per item.
+    /// per item, with the Count and indexer changes that ObservableCollection raises.
     /// </summary>
     public class ObservableRangeCollection<T> : ObservableCollection<T>
     {
@@ -45,6 +46,8 @@ namespace DrameDex.ServicesDramedex
                 Items.Add(i);
 
             // A Reset is raised even when the collection argument is empty.
+            OnPropertyChanged(new PropertyChangedEventArgs("Count"));
+            OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
 
@@ -61,6 +64,8 @@ namespace DrameDex.ServicesDramedex
             foreach (var i in collection)
                 Items.Remove(i);
 
+            OnPropertyChanged(new PropertyChangedEventArgs("Count"));
+            OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
 
@@ -88,6 +93,8 @@ namespace DrameDex.ServicesDramedex
             foreach (var i in collection)
                 Items.Add(i);
 
+            OnPropertyChanged(new PropertyChangedEventArgs("Count"));
+            OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
     }

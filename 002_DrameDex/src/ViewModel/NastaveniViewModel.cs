@@ -162,7 +162,8 @@ namespace DrameDex.ViewModel
                 /*
                  * prefixy
                  */
-                int? generaceNertPremap = ObdobiMetod.OU_TAB.SelectMany(t => t.OU_ODVOZ_UKAZ).Max(o => o.GENERACE);
+                // With no indicators yet, generation 0 still runs once, so the tables are copied.
+                int? generaceNertPremap = ObdobiMetod.OU_TAB.SelectMany(t => t.OU_ODVOZ_UKAZ).Max(o => o.GENERACE) ?? 0;
 
                 string prefixNova = Validace.PrefixJmenaTabulky(ObdobiMetodPrevod);
                 string prefixStara = Validace.PrefixJmenaTabulky(ObdobiMetod);
@@ -176,6 +177,7 @@ namespace DrameDex.ViewModel
                     {
                         //najít stejnuou bdbc tab v re
                         ULOHA_OBDOBI re_obdobi = tabVzor.BDBCTABULKY.ULOHA_OBDOBI.ULOHA.ULOHA_OBDOBI.Where(o => o.OBDOBI == ObdobiMetodPrevod.OBDOBI).FirstOrDefault();
+                        if (re_obdobi == null) throw new MissingMemberException(string.Format("Nebylo nalezeno období {0} pro tabulku {1}.", ObdobiMetodPrevod.OBDOBI, tabVzor.BDBCTABULKY.JMENO));
                         string prefixRenova = Validace.PrefixJmenaTabulky(re_obdobi);
                         string prefixRestara = Validace.PrefixJmenaTabulky(tabVzor.BDBCTABULKY.ULOHA_OBDOBI);
                         if (!ObdobiMetodPrevod.OU_TAB.Any(t => t.JMENO.Substring(5) == tabVzor.JMENO.Substring(5)))
@@ -185,6 +187,7 @@ namespace DrameDex.ViewModel
                             tab.ULOHA_METOD_OBDOBI = ObdobiMetodPrevod;
                             tab.JMENO = Regex.Replace(tab.JMENO, prefixStara, prefixNova, RegexOptions.IgnoreCase);
                             tab.BDBCTABULKY = re_obdobi.BDBCTABULKY.Where(t => t.JMENO.Substring(5) == tabVzor.BDBCTABULKY.JMENO.Substring(5)).FirstOrDefault();
+                            if (tab.BDBCTABULKY == null) throw new MissingMemberException(string.Format("Nebyla nalezena tabulka {0} v období {1}.", tabVzor.BDBCTABULKY.JMENO, ObdobiMetodPrevod.OBDOBI));
                             foreach (var bdbc_pk in tab.BDBCTABULKY.BDBC_PRIMARNI_KLICE.OrderBy(p => p.PORADI))
                             {
                                 OU_PRIMARNI_KLICE ou_pk = new OU_PRIMARNI_KLICE();

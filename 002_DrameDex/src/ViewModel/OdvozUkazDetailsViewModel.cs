@@ -148,7 +148,7 @@ namespace DrameDex.ViewModel
                 {
                     OU_FUNKCE oldItem = OdvozUkaz.OU_FUNKCE;
                     // Snapshot of the current parameters, taken before anything is removed, so
-                    // they can be reattached if changing the function fails.
+                    // they can be reattached if changing the function fails or is refused.
                     List<OU_PARAM_FCE> copiledOUParam = new List<OU_PARAM_FCE>(OdvozUkaz.OU_PARAM_FCE);
                     OdvozUkaz.OU_FUNKCE = value;
                     OnPropertyChanged("Funkce");
@@ -173,7 +173,12 @@ namespace DrameDex.ViewModel
 
                             if (userDec != MessageBoxResult.Yes)
                             {
-                                // Neodstranit
+                                // Neodstranit: the parameters removed above are reattached, as
+                                // when the change fails below.
+                                foreach (OU_PARAM_FCE param in copiledOUParam)
+                                {
+                                    DBContext.Instance.Entity.OU_PARAM_FCE.Attach(param);
+                                }
                                 Dispatcher.CurrentDispatcher.BeginInvoke(
                                     new Action(() =>
                                     {

@@ -179,18 +179,20 @@ namespace DrameDex.ViewModel
                 case TypPrekodovani.Vetsi:                  
                     // Comparisons with a null OD or DO are false in C#, so rules without those
                     // bounds never block a new Greater rule. Example: existing interval 10..20 and
-                    // a new Greater from 15 is rejected since 15 < 20.
-                    if (Prekodovani.Any(p => Od < p.OD || Od < p.DO))
+                    // a new Greater from 15 is rejected since 15 < 20. Two Greater rules always
+                    // overlap, whatever their bounds.
+                    if (Prekodovani.Any(p => Od < p.OD || Od < p.DO || p.ZPUSOB == TypPrekodovani.Vetsi.ToString()))
                     {
                         throw new Exception("Překódovní obsahuje již dříve definované hodnoty.");
                     }
                     break;
                 case TypPrekodovani.Mensi:
                     // Rules without OD, such as Status or Null, take no part in the Less check.
+                    // Two Less rules always overlap, whatever their bounds.
                     var MensiPrekodovani = Prekodovani.Where(p => p.OD != null);
                     foreach (OU_PREKODOVANI r in MensiPrekodovani)
                     {
-                        if (Od > r.OD)
+                        if (Od > r.OD || r.ZPUSOB == TypPrekodovani.Mensi.ToString())
                         {
                             throw new Exception("Překódovní obsahuje již dříve definované hodnoty.");
                         }
@@ -248,9 +250,8 @@ namespace DrameDex.ViewModel
                     foreach (OU_PREKODOVANI c in MaInterval)
                     {
                         // The upper end of an existing interval inside the new range also
-                        // collides; a stored interval that wholly contains the new one is caught
-                        // by neither loop.
-                        if (Od <= c.DO && c.DO <= Do)
+                        // collides, and so does a stored interval that wholly contains the new one.
+                        if ((Od <= c.DO && c.DO <= Do) || (c.OD <= Od && Do <= c.DO))
                         {
                             throw new Exception("Interval obsahuje již dříve definované hodnoty.");
                         }

@@ -131,6 +131,10 @@ namespace DrameDex.ViewModel.IporterWizzard
                 DBContext.Instance.Entity.SaveChanges();
                 // Listeners get the imported table as the sender.
                 if (ImportExtZdroje != null) ImportExtZdroje(ExtTabulka, null);
+                // Only an imported table stops being pending; after a failure it stays, so the
+                // user can correct it and import again, and a new load or closing the window
+                // removes it from the context.
+                ExtTabulka = null;
                 MessageBox.Show("Data byla úspěšně naimportována", "Import Ext zdroje", MessageBoxButton.OK, MessageBoxImage.Asterisk);
             }
             catch (Exception ex)
@@ -141,7 +145,6 @@ namespace DrameDex.ViewModel.IporterWizzard
             finally
             {
                 // všechno musím uzavrit !!!
-                ExtTabulka = null;
                 DBContext.Instance.DrameDexConn.Close();
                 IsBusy = false;
             }
@@ -161,14 +164,16 @@ namespace DrameDex.ViewModel.IporterWizzard
                 return;
             }
             IsBusy = true;
+            OleDbConnection importConn = null;
 
             try
             {
                 // odstraň pokud existuje nejaky ExtTabulka!
                 if (ExtTabulka != null)
                 {
-                    // A table from an earlier load is removed from the context first, so only one
-                    // pending ExtTabulka is ever tracked.
+                    // A table from an earlier load is removed from the context first, with its
+                    // columns, so only one pending ExtTabulka is ever tracked.
+                    DBContext.Instance.Entity.EXT_SLOUPCE.RemoveRange(ExtTabulka.EXT_SLOUPCE);
                     DBContext.Instance.Entity.EXT_TABULKY.Remove(ExtTabulka);
                     ExtTabulka = null;
                 }
@@ -181,7 +186,7 @@ namespace DrameDex.ViewModel.IporterWizzard
                 // and .xlsx paths.
                 impBuilder["Extended Properties"] = "Excel 8.0";
                 string impString = impBuilder.ConnectionString;
-                OleDbConnection importConn = new OleDbConnection();
+                importConn = new OleDbConnection();
                 importConn.ConnectionString = impString;
 
                 await Task.Run(()=>
@@ -216,8 +221,9 @@ namespace DrameDex.ViewModel.IporterWizzard
                 string message = string.Format("Nepodařili se načíst data z Excelovského souboru: {1}.{0}{0}Chyba:{2}", Environment.NewLine, Path.GetFileName(CestaXls), ex.Message);
                 MessageBox.Show(message, "Import Ext zdroje", MessageBoxButton.OK, MessageBoxImage.Error);
             }
-            // The busy flag is cleared after both success and failure, since the catch does not
-            // return.
+            // The workbook's connection is closed and the busy flag cleared after both success and
+            // failure, since the catch does not return.
+            importConn?.Dispose();
             IsBusy = false;
         }
 

@@ -50,11 +50,12 @@ namespace DrameDex.ViewModel.IporterWizzard
                 return;
             }
 
-            // A loaded but not imported table is removed from the context, so a later SaveChanges
-            // will not write it.
+            // A loaded but not imported table is removed from the context with its columns, so a
+            // later SaveChanges will not write them.
             var extTabulka = (this.DataContext as ImporterViewModel).ExtTabulka;
             if (extTabulka != null)
             {
+                DBContext.Instance.Entity.EXT_SLOUPCE.RemoveRange(extTabulka.EXT_SLOUPCE);
                 DBContext.Instance.Entity.EXT_TABULKY.Remove(extTabulka);
                 (this.DataContext as ImporterViewModel).ExtTabulka = null;
             }
