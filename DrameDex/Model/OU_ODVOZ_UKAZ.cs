@@ -30,9 +30,7 @@ namespace DrameDex.Model
             {
                 // Counts every source kind except parameters and categories; a new indicator with
                 // no sources yields 0.
-                var suma = BDBC_PRIMARNI_KLICE.Count + BDBC_SLOUPCE.Count + CISEL_SEZNAM.Count + OU_ODVOZ_UKAZ1.Count + EXT_SLOUPCE.Count;
-
-                return suma;
+                return BDBC_PRIMARNI_KLICE.Count + BDBC_SLOUPCE.Count + CISEL_SEZNAM.Count + OU_ODVOZ_UKAZ1.Count + EXT_SLOUPCE.Count;
             }
         }
 
@@ -84,7 +82,7 @@ namespace DrameDex.Model
             this.NAZEV = "Nový";
             this.ID_FUNKCE = 1;
             this.STAV = false;
-            this.DATA_TYP = 0;
+            this.DATA_TYP = (int)DatoveTypy.NotSet;
 
             this.OU_TAB = Tabulka;
 
@@ -100,48 +98,48 @@ namespace DrameDex.Model
 		/// </summary>
 		internal string ZmenaFunkce(OU_FUNKCE FunkceVyb)
         {
-            var prdel = new NastavHodnotuWindow();
+            var okno = new NastavHodnotuWindow();
             // Starts as true so functions with no dialog fall through straight to SQL generation.
             bool? odpoved=true;
 
             switch (FunkceVyb.NAZEV)
             {
                 case "Konstanta":
-                    prdel.Title = NAZEV;
-                    prdel.tblHodnotaLabel.Text = "Konstanta: ";
-                    odpoved=prdel.ShowDialog();
+                    okno.Title = NAZEV;
+                    okno.tblHodnotaLabel.Text = "Konstanta: ";
+                    odpoved=okno.ShowDialog();
 
                     // The parameter row goes into the context only when the dialog is
                     // confirmed, so a cancelled dialog leaves nothing to save.
-                    OU_PARAM_FCE konstanta = new OU_PARAM_FCE { OU_ODVOZ_UKAZ = this, TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = prdel.tbKonstanta.Text };
+                    OU_PARAM_FCE konstanta = new OU_PARAM_FCE { OU_ODVOZ_UKAZ = this, TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = okno.tbKonstanta.Text };
                     if (odpoved == true)
                         DBContext.Instance.Entity.OU_PARAM_FCE.Add(konstanta);
                     break;
 
                 case "Podřízené převzetí":
                     var PKzdroje = GenerovaniSQL.ZjistiTypZdroje(this, 1);
-                    prdel.Title = NAZEV;
+                    okno.Title = NAZEV;
                     // Finds the key columns that differ between this table's key and the source's
                     // key; the dialog asks for a constant for them.
-                    var spoustaSloupcu = GenerovaniSQL.NeshodnySloupecPK(OU_TAB.OU_PRIMARNI_KLICE.Select(p => p.JMENO).ToList(),
+                    var neshodnySloupec = GenerovaniSQL.NeshodnySloupecPK(OU_TAB.OU_PRIMARNI_KLICE.Select(p => p.JMENO).ToList(),
                         GenerovaniSQL.ZjistiJmenaPKZdroje(this, PKzdroje));
-                    prdel.tblHodnotaLabel.Text = string.Format("Konstanta pro sloupec {0}: ", spoustaSloupcu);
+                    okno.tblHodnotaLabel.Text = string.Format("Konstanta pro sloupec {0}: ", neshodnySloupec);
 
-                    odpoved = prdel.ShowDialog();
-                    OU_PARAM_FCE ignorovatSloupec = null;
+                    odpoved = okno.ShowDialog();
+                    OU_PARAM_FCE parametr = null;
 
                     // When the column is ignored, the row carries only its type and no value.
-                    if (prdel.cbIgnorovatSloupec.IsChecked == true)
+                    if (okno.cbIgnorovatSloupec.IsChecked == true)
                     {
-                        ignorovatSloupec = new OU_PARAM_FCE { OU_ODVOZ_UKAZ = this, TYP_PARAM = ParamFceEnum.ignorovatSloupec.ToString() };
+                        parametr = new OU_PARAM_FCE { OU_ODVOZ_UKAZ = this, TYP_PARAM = ParamFceEnum.ignorovatSloupec.ToString() };
                     }
                     else
                     {
-                        ignorovatSloupec = new OU_PARAM_FCE { OU_ODVOZ_UKAZ = this, TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = prdel.tbKonstanta.Text };
+                        parametr = new OU_PARAM_FCE { OU_ODVOZ_UKAZ = this, TYP_PARAM = ParamFceEnum.konstanta.ToString(), HODNOTA = okno.tbKonstanta.Text };
                     }
 
                     if (odpoved == true)
-                        DBContext.Instance.Entity.OU_PARAM_FCE.Add(ignorovatSloupec);
+                        DBContext.Instance.Entity.OU_PARAM_FCE.Add(parametr);
                     break;
                     
             }
@@ -385,7 +383,7 @@ namespace DrameDex.Model
 
                     case "DATA_TYP":
                         // 0 is the "not chosen" value set by Pridej.
-                        if (DATA_TYP == 0)
+                        if (DATA_TYP == (int)DatoveTypy.NotSet)
                         {
                             seznamChyb.Add(new ValidacniChyba("Není vybraný datový typ.", "OU_ODVOZ_UKAZ", this, columnName, this));
                         }
@@ -494,8 +492,8 @@ namespace DrameDex.Model
                             {
                                 if (this.GENERACE > ZdrojovyOU.GENERACE)
                                 {
-                                    var komora = string.Format("Generace vlastnícího odvozeného ukazatele ({0}) je nižší.", ZdrojovyOU.NAZEV);
-                                    seznamChyb.Add(new ValidacniChyba(komora, "OU_ODVOZ_UKAZ", this, columnName, this));
+                                    var zprava = string.Format("Generace vlastnícího odvozeného ukazatele ({0}) je nižší.", ZdrojovyOU.NAZEV);
+                                    seznamChyb.Add(new ValidacniChyba(zprava, "OU_ODVOZ_UKAZ", this, columnName, this));
                                 }
                             }
                         }

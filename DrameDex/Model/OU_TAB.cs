@@ -168,7 +168,7 @@ namespace DrameDex.Model
         {
             get
             {
-                List<ServicesDramedex.ValidacniChyba> ValidacniChyby = new List<ServicesDramedex.ValidacniChyba>();
+                List<ServicesDramedex.ValidacniChyba> seznamChyb = new List<ServicesDramedex.ValidacniChyba>();
                 // Only the listed properties are validated. Any other name returns null before the
                 // shared error list is touched.
                 switch (columnName)
@@ -178,21 +178,21 @@ namespace DrameDex.Model
                             string chyba = Validace.JmenaKonvenceOracle(JMENO);
                             if (!string.IsNullOrEmpty(chyba))
                             {
-                                ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba(chyba, "OU_TAB", this, "JMENO", this));
+                                seznamChyb.Add(new ServicesDramedex.ValidacniChyba(chyba, "OU_TAB", this, "JMENO", this));
                             }
 
                             // The required prefix is the period's table prefix followed by an
                             // underscore. A null JMENO is reported above as empty.
                             if (JMENO != null && !JMENO.StartsWith(Validace.PrefixJmenaTabulky(ULOHA_METOD_OBDOBI) + "_"))
                             {
-                                ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba("Jméno tabulky musí začínat prefixem: " + Validace.PrefixJmenaTabulky(ULOHA_METOD_OBDOBI), "OU_TAB", this, "JMENO", this));
+                                seznamChyb.Add(new ServicesDramedex.ValidacniChyba("Jméno tabulky musí začínat prefixem: " + Validace.PrefixJmenaTabulky(ULOHA_METOD_OBDOBI), "OU_TAB", this, "JMENO", this));
                             }
 
                             // Names are compared case-insensitively, and the table itself is
                             // excluded by reference, since unsaved tables share the default ID.
                             if (JMENO != null && ULOHA_METOD_OBDOBI.OU_TAB.Any(t => t.JMENO?.ToUpper() == JMENO.ToUpper() && t != this))
                             {
-                                ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba("Vybrané období obsahuje tabulku se stejným jménem: " + JMENO, "OU_TAB", this, "JMENO", this));
+                                seznamChyb.Add(new ServicesDramedex.ValidacniChyba("Vybrané období obsahuje tabulku se stejným jménem: " + JMENO, "OU_TAB", this, "JMENO", this));
                             }
                         }
                         break;
@@ -201,7 +201,7 @@ namespace DrameDex.Model
                         {
                             if (OU_PRIMARNI_KLICE == null || OU_PRIMARNI_KLICE.Count <= 0)
                             {
-                                ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba("Primární klíč nesmí být prázdný.", "OU_TAB", this, "OU_PRIMARNI_KLICE", this));
+                                seznamChyb.Add(new ServicesDramedex.ValidacniChyba("Primární klíč nesmí být prázdný.", "OU_TAB", this, "OU_PRIMARNI_KLICE", this));
                             }
                         }
                         break;
@@ -212,7 +212,7 @@ namespace DrameDex.Model
                             // unsaved table with the same ID still counts as a clash.
                             if (ULOHA_METOD_OBDOBI.OU_TAB.Any(t => t.PORADI == PORADI && t != this))
                             {
-                                ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba("Stejné pořadí pro více tabulek.", "OU_TAB", this, "PORADI", this));
+                                seznamChyb.Add(new ServicesDramedex.ValidacniChyba("Stejné pořadí pro více tabulek.", "OU_TAB", this, "PORADI", this));
                             }
 
                             // Source errors of the table's indicators are reported under PORADI,
@@ -222,9 +222,9 @@ namespace DrameDex.Model
                                 var chyba = Validace.KontrolaZdroju(ou);
                                 if (chyba != null)
                                 {
-                                    string com = string.Format("Tabulka obsahuje OU ({0}) s chybným zdrojem." + Environment.NewLine
+                                    string zprava = string.Format("Tabulka obsahuje OU ({0}) s chybným zdrojem." + Environment.NewLine
                                                               + "Chyba: {1}", ou.NAZEV, chyba, Environment.NewLine);
-                                    ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba(com, "OU_TAB", this, columnName, this));
+                                    seznamChyb.Add(new ServicesDramedex.ValidacniChyba(zprava, "OU_TAB", this, columnName, this));
                                 }
                             }
 
@@ -233,8 +233,8 @@ namespace DrameDex.Model
                                 var chyba = Validace.KontrolaVlastnenychOU(ouVlastnena);
                                 if (chyba != null)
                                 {
-                                    string com = string.Format("Tabulka obsahuje OU ({0}) vlastněný jako zdroj v jiné tabulce s následující chybou: {1}", ouVlastnena.NAZEV, chyba, Environment.NewLine);
-                                    ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba(com, "OU_TAB", this, columnName, this));
+                                    string zprava = string.Format("Tabulka obsahuje OU ({0}) vlastněný jako zdroj v jiné tabulce s následující chybou: {1}", ouVlastnena.NAZEV, chyba, Environment.NewLine);
+                                    seznamChyb.Add(new ServicesDramedex.ValidacniChyba(zprava, "OU_TAB", this, columnName, this));
                                 }
                             }
                         }
@@ -244,14 +244,14 @@ namespace DrameDex.Model
                         {
                             if (string.IsNullOrEmpty(SQL_GENEROVANI_PK))
                             {
-                                ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba("SQL pro generování primárního klíče nesmí být prázdné.", "OU_TAB", this, "SQL_GENEROVANI_PK", this));
+                                seznamChyb.Add(new ServicesDramedex.ValidacniChyba("SQL pro generování primárního klíče nesmí být prázdné.", "OU_TAB", this, "SQL_GENEROVANI_PK", this));
                             }
 
                             // The 2000-character limit is checked separately from emptiness, so an
                             // empty value gets only the emptiness error.
                             if (SQL_GENEROVANI_PK != null && SQL_GENEROVANI_PK.Length > 2000)
                             {
-                                ValidacniChyby.Add(new ServicesDramedex.ValidacniChyba("SQL pro generování primárního klíče nesmí obsahovat víc jak 2000 znaků.", "OU_TAB", this, "SQL_GENEROVANI_PK", this));
+                                seznamChyb.Add(new ServicesDramedex.ValidacniChyba("SQL pro generování primárního klíče nesmí obsahovat víc jak 2000 znaků.", "OU_TAB", this, "SQL_GENEROVANI_PK", this));
                             }
                         }
                         break;
@@ -266,14 +266,14 @@ namespace DrameDex.Model
                 // validation does not pile up duplicates in the shared list.
                 Validace.ValidacniChyby.RemoveRange(chybyKSmazani);
                 //Přidání nových
-                Validace.ValidacniChyby.AddRange(ValidacniChyby);
+                Validace.ValidacniChyby.AddRange(seznamChyb);
 
                 //Prvni chyba
-                if (ValidacniChyby.Count > 0)
+                if (seznamChyb.Count > 0)
                 {
                     // Only the first error is shown in the binding. All of them stay in the shared
                     // list.
-                    return ValidacniChyby[0].Chyba;
+                    return seznamChyb[0].Chyba;
                 }
 
                 return null;

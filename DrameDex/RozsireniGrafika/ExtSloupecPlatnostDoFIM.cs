@@ -30,10 +30,10 @@ namespace DrameDex.RozsireniGrafika
     public sealed class PlatnostDoRangeFilter : RangeFilter<DateTime>
     {
         public PlatnostDoRangeFilter()
-            : base(PlatnostOdGetter)
+            : base(PlatnostDoGetter)
         { }
 
-        static DateTime PlatnostOdGetter(object val)
+        static DateTime PlatnostDoGetter(object val)
         {
             // Filtered items must be EXT_SLOUPCE, or the cast throws.
             var EXT_SLOUPCE = (DrameDex.Model.EXT_SLOUPCE)val;

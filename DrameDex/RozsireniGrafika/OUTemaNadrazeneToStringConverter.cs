@@ -13,18 +13,18 @@ namespace DrameDex.RozsireniGrafika
     {
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            OU_TEMATA odvozniUkaz = values[0] as OU_TEMATA;
+            OU_TEMATA tema = values[0] as OU_TEMATA;
             System.Collections.ObjectModel.ObservableCollection<OU_TEMATA> vsechnyOUTemata = values[1] as System.Collections.ObjectModel.ObservableCollection<OU_TEMATA>;
 
             // With no topic bound, or no parent found among the topics, the result is an empty
             // string.
             string vrat = "";
 
-            if (odvozniUkaz != null)
+            if (tema != null)
             {
                 // The parent code is KOD up to the first dot, e.g. "12.3" gives "12". A KOD
                 // without a dot resolves to itself.
-                string kodNad = odvozniUkaz.KOD.Split('.').FirstOrDefault();
+                string kodNad = tema.KOD.Split('.').FirstOrDefault();
                 OU_TEMATA ouNadrazene = vsechnyOUTemata?.Where(t => t.KOD == kodNad).FirstOrDefault();
 
                 if (ouNadrazene != null)

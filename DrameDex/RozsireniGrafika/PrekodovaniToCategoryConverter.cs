@@ -22,61 +22,61 @@ namespace DrameDex.RozsireniGrafika
                 return null;
             }
 
-            string aniStr = "";
+            string vysledek = "";
 
             foreach (var item in prekodovani)
             {
                 // ZPUSOB is matched to a TypPrekodovani name ignoring case. A string that names no
                 // member makes Enum.Parse throw.
-                TypPrekodovani zUsob = (TypPrekodovani) Enum.Parse(typeof (TypPrekodovani), item.ZPUSOB, true);
-                switch (zUsob)
+                TypPrekodovani zpusob = (TypPrekodovani) Enum.Parse(typeof (TypPrekodovani), item.ZPUSOB, true);
+                switch (zpusob)
                 {
                     case TypPrekodovani.Vetsi:
                         {
-                            aniStr += "> " + item.OD;
+                            vysledek += "> " + item.OD;
                             break;
                         }
                     case TypPrekodovani.Mensi:
                         {
-                            aniStr += "< " + item.OD;
+                            vysledek += "< " + item.OD;
                             break;
                         }
                     case TypPrekodovani.Konstanta:
                         {
-                            aniStr += item.OD;
+                            vysledek += item.OD;
                             break;
                         }
                     case TypPrekodovani.Interval:
                         {
-                            aniStr += item.OD + " - " + item.DO;
+                            vysledek += item.OD + " - " + item.DO;
                             break;
                         }
                     case TypPrekodovani.Status:
                         {
                             // The cast to FieldStatus makes the status show as its enum name
                             // instead of a number.
-                            aniStr += (FieldStatus) item.STATUS;
+                            vysledek += (FieldStatus) item.STATUS;
                             break;
                         }
                     case TypPrekodovani.Null:
                         {
                             // Appends the enum member name itself.
-                            aniStr += zUsob;
+                            vysledek += zpusob;
                             break;
                         }
                     case TypPrekodovani.NeNull:
                         {
-                            aniStr += "≠ Null";
+                            vysledek += "≠ Null";
                             break;
                         }
                     case TypPrekodovani.NeRovno:
                         {
-                            aniStr += "≠ " + item.OD;
+                            vysledek += "≠ " + item.OD;
                             break;
                         }
                     default:
                         {
-                            aniStr += "Neznámí typ překódování";
+                            vysledek += "Neznámí typ překódování";
                             break;
                         }
                 }
@@ -85,11 +85,11 @@ namespace DrameDex.RozsireniGrafika
                 // Mensi with OD 10 gives "> 5; < 10".
                 if (prekodovani.Last() != item)
                 {
-                    aniStr += "; ";
+                    vysledek += "; ";
                 }
             }
 
-            return aniStr;
+            return vysledek;
 
         }
 

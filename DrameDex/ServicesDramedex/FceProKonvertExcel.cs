@@ -84,46 +84,46 @@ namespace DrameDex.ServicesDramedex
         /// "false" before dates, so a number is never stored as a date. Parsing follows the current
         /// culture.
         /// </summary>
-        public static void SetCell(ICell c1, string s1)
+        public static void SetCell(ICell cell, string value)
         {
             int iresult;
             double dresult;
             DateTime dtresult;
 
             bool b;
-            if (int.TryParse(s1, out iresult))
+            if (int.TryParse(value, out iresult))
             {
                 double cresult = System.Convert.ToDouble(iresult);
-                c1.SetCellValue(cresult);
+                cell.SetCellValue(cresult);
             }
-            else if (double.TryParse(s1, out dresult))
+            else if (double.TryParse(value, out dresult))
             {
                 double cresult = System.Convert.ToDouble(dresult);
-                c1.SetCellValue(cresult);
+                cell.SetCellValue(cresult);
             }
-            else if (bool.TryParse(s1, out b))
+            else if (bool.TryParse(value, out b))
             {
-                c1.SetCellValue(b);
+                cell.SetCellValue(b);
             }
-            else if (DateTime.TryParse(s1, out dtresult))
+            else if (DateTime.TryParse(value, out dtresult))
             {
                 // Strings of 10 characters or fewer are treated as date only and get built-in
                 // format 14. Longer strings get the date-time format 22. The cell is moved to a
                 // workbook style with that format, so cells sharing its old style keep theirs.
-                if (s1.Length <= 10)
+                if (value.Length <= 10)
                 {
-                    CellUtil.SetCellStyleProperty(c1, CellUtil.DATA_FORMAT, (short)14);
+                    CellUtil.SetCellStyleProperty(cell, CellUtil.DATA_FORMAT, (short)14);
                 }
                 else
                 {
-                    CellUtil.SetCellStyleProperty(c1, CellUtil.DATA_FORMAT, (short)22);
+                    CellUtil.SetCellStyleProperty(cell, CellUtil.DATA_FORMAT, (short)22);
                 }
 
-                c1.SetCellValue(dtresult);
+                cell.SetCellValue(dtresult);
             }
             else
             {
-                c1.SetCellValue(s1);
+                cell.SetCellValue(value);
             }
         }
 

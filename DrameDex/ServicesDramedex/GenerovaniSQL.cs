@@ -294,7 +294,7 @@ WHEN MATCHED THEN UPDATE SET O.{OdvozUkaz.NAZEV} = {SQLDecodePuvodni}";
                 throw new Exception("Zdroj musí mít menší počet sloupců primárního klíče než je nastaveno pro tabulku.");
             }
 
-            //  контролировать, чтобы все столбцы первичного ключа из исходника существовали в первичном ключе таблицы ветви.
+            //  všechny sloupce primárního klíče zdroje musí existovat v primárním klíči tabulky
             foreach (var sl in PrimarniKliceZdroje) {
                 if (!OdvozUkaz.OU_TAB.OU_PRIMARNI_KLICE.Any(o => o.JMENO.ToUpper() == sl.ToUpper())) {
                     string e1 = $"Nebyl nalezen odpovídající primární klíč v tabulce zdroje.{Environment.NewLine}{Environment.NewLine}Sloupec {sl} neexistuje v tabulce zdroje {OdvozUkaz.OU_TAB.JMENO}.";
@@ -303,7 +303,7 @@ WHEN MATCHED THEN UPDATE SET O.{OdvozUkaz.NAZEV} = {SQLDecodePuvodni}";
             }
 
             string PkUpdate = "";
-            string OnSkladuje = "";
+            string OnOU = "";
 
             // The ON condition uses only the key columns that the table shares with the source, in
             // the order of the table key.
@@ -316,11 +316,11 @@ WHEN MATCHED THEN UPDATE SET O.{OdvozUkaz.NAZEV} = {SQLDecodePuvodni}";
                     // primární klíč tabulky O existuje v seznamu sloupců primárního klíče zdroje D
 
                     PkUpdate = $"{PkUpdate}{MatchingPk}, ";
-                    OnSkladuje = $"{OnSkladuje}O.{pkOU.JMENO} = B.{MatchingPk} AND ";
+                    OnOU = $"{OnOU}O.{pkOU.JMENO} = B.{MatchingPk} AND ";
 
                 }
             }
-            OnSkladuje = Regex.Replace(OnSkladuje, " AND $", "");
+            OnOU = Regex.Replace(OnOU, " AND $", "");
 
             string SQLSelect = "";
             string SQLJoin = "";
@@ -344,7 +344,7 @@ WHEN MATCHED THEN UPDATE SET O.{OdvozUkaz.NAZEV} = {SQLDecodePuvodni}";
 
             string SQL = $@"MERGE INTO {OdvozUkaz.OU_TAB.JMENO} O
 USING (SELECT {PkUpdate}{PuvodniSloupec}{SQLSelect} FROM {PuvodniTab} D{SQLJoin}) B
-ON ({OnSkladuje})
+ON ({OnOU})
 WHEN MATCHED THEN UPDATE SET O.{OdvozUkaz.NAZEV} = {SQLDecodePuvodni}";
             return SQL;
         }

@@ -683,11 +683,11 @@ namespace DrameDex.ServicesDramedex
         public object DataContextOknaChyby { get; set; }
         public string ChybnaProperty { get; set; }
 
-        public ValidacniChyba(string chybovaHlaska, string nazevObjektu, object obj, string nazevProprty, object objektVizualizace)
+        public ValidacniChyba(string chybovaHlaska, string nazevObjektu, object objekt, string nazevProprty, object objektVizualizace)
         {
             Chyba = chybovaHlaska;
             TypObjektu = nazevObjektu;
-            Objekt = obj;
+            Objekt = objekt;
             ChybnaProperty = nazevProprty;
             DataContextOknaChyby = objektVizualizace;
         }

@@ -190,9 +190,9 @@ namespace DrameDex.ViewModel
             if (loContent == null)
             {
                 TabulkaDetailsWindow loTabulkaDet = new TabulkaDetailsWindow(OUTab);
-                LayoutDocument laOU = new LayoutDocument() { Content = loTabulkaDet };
+                LayoutDocument laTab = new LayoutDocument() { Content = loTabulkaDet };
                 Binding title = new Binding() { Source = loTabulkaDet.DataContext, Path = new PropertyPath("Tabulka.JMENO") };
-                BindingOperations.SetBinding(laOU, LayoutDocument.TitleProperty, title);
+                BindingOperations.SetBinding(laTab, LayoutDocument.TitleProperty, title);
 
                 // The detail pane is disabled whenever the main view model reports IsBusy, so the
                 // user cannot edit while work runs.
@@ -205,8 +205,8 @@ namespace DrameDex.ViewModel
                 // New panes go into the first document pane found, which is the empty
                 // LayoutDocumentPane declared in the XAML.
                 LayoutDocumentPane pane = dmMyDockingManager.Layout.Descendents().OfType<LayoutDocumentPane>().FirstOrDefault();
-                pane.Children.Add(laOU);
-                laOU.IsActive = true;
+                pane.Children.Add(laTab);
+                laTab.IsActive = true;
             }
             else
             {

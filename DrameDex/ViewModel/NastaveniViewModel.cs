@@ -163,7 +163,7 @@ namespace DrameDex.ViewModel
                  * prefixy
                  */
                 // With no indicators yet, generation 0 still runs once, so the tables are copied.
-                int? generaceNertPremap = ObdobiMetod.OU_TAB.SelectMany(t => t.OU_ODVOZ_UKAZ).Max(o => o.GENERACE) ?? 0;
+                int? maxGenerace = ObdobiMetod.OU_TAB.SelectMany(t => t.OU_ODVOZ_UKAZ).Max(o => o.GENERACE) ?? 0;
 
                 string prefixNova = Validace.PrefixJmenaTabulky(ObdobiMetodPrevod);
                 string prefixStara = Validace.PrefixJmenaTabulky(ObdobiMetod);
@@ -171,7 +171,7 @@ namespace DrameDex.ViewModel
                 /*
                  * tabulky
                  */
-                for (int i = 0; i <= generaceNertPremap; i++)
+                for (int i = 0; i <= maxGenerace; i++)
                 {
                     foreach (OU_TAB tabVzor in ObdobiMetod.OU_TAB.OrderBy(t => t.PORADI))
                     {
@@ -274,10 +274,10 @@ namespace DrameDex.ViewModel
                                     continue;
                                 }
                                 OU_TAB tabPro = ObdobiMetodPrevod.OU_TAB.Where(t => t.PORADI == zdroj_ou.OU_TAB.PORADI).FirstOrDefault();
-                                OU_ODVOZ_UKAZ odprezopre = tabPro?.OU_ODVOZ_UKAZ.Where(o => o.NAZEV.ToUpper() == zdroj_ou.NAZEV.ToUpper()).FirstOrDefault();
-                                if (odprezopre != null)
+                                OU_ODVOZ_UKAZ novy_zdroj_ou = tabPro?.OU_ODVOZ_UKAZ.Where(o => o.NAZEV.ToUpper() == zdroj_ou.NAZEV.ToUpper()).FirstOrDefault();
+                                if (novy_zdroj_ou != null)
                                 {
-                                    ou_nova.OU_ODVOZ_UKAZ1.Add(odprezopre);
+                                    ou_nova.OU_ODVOZ_UKAZ1.Add(novy_zdroj_ou);
                                 }
                                 else
                                 {

@@ -528,10 +528,10 @@ namespace DrameDex.ViewModel
         {
             try
             {
-                OU_CATEGORY zdrojOdvozUkaz = KategorieObj as OU_CATEGORY;
+                OU_CATEGORY kategorie = KategorieObj as OU_CATEGORY;
 
                 // Pro označení za smazané.
-                DBContext.Instance.Entity.OU_CATEGORY.Remove(zdrojOdvozUkaz);
+                DBContext.Instance.Entity.OU_CATEGORY.Remove(kategorie);
             }
             catch (Exception e)
             {

@@ -62,10 +62,9 @@ namespace Xceed.Wpf.AvalonDock.Controls
                 WrapPanel bar = new WrapPanel();
                 foreach (LayoutAnchorable anchorable in root.BottomSide.Descendents().OfType<LayoutAnchorable>().Where(a => a.IsVisible))
                 {
-                    LayoutAnchorable target = anchorable;
                     Button button = new Button { Margin = new Thickness(1), Padding = new Thickness(6, 1, 6, 1) };
-                    button.SetBinding(ContentControl.ContentProperty, new Binding { Source = target, Path = new PropertyPath(LayoutContent.TitleProperty) });
-                    button.Click += (s, e) => target.ToggleAutoHide();
+                    button.SetBinding(ContentControl.ContentProperty, new Binding { Source = anchorable, Path = new PropertyPath(LayoutContent.TitleProperty) });
+                    button.Click += (s, e) => anchorable.ToggleAutoHide();
                     bar.Children.Add(button);
                 }
                 if (bar.Children.Count > 0)
@@ -215,12 +214,11 @@ namespace Xceed.Wpf.AvalonDock.Controls
             if (_items.TryGetValue(content, out item))
                 return item;
 
-            LayoutContent target = content;
             StackPanel header = new StackPanel { Orientation = Orientation.Horizontal };
             TextBlock title = new TextBlock { VerticalAlignment = VerticalAlignment.Center };
-            title.SetBinding(TextBlock.TextProperty, new Binding { Source = target, Path = new PropertyPath(LayoutContent.TitleProperty) });
+            title.SetBinding(TextBlock.TextProperty, new Binding { Source = content, Path = new PropertyPath(LayoutContent.TitleProperty) });
             header.Children.Add(title);
-            if (target.CanClose)
+            if (content.CanClose)
             {
                 Button close = new Button
                 {
@@ -231,12 +229,12 @@ namespace Xceed.Wpf.AvalonDock.Controls
                     Background = null,
                     Focusable = false,
                 };
-                close.Click += (s, e) => target.Close();
+                close.Click += (s, e) => content.Close();
                 header.Children.Add(close);
             }
 
-            item = new TabItem { Header = header, Content = target.Content };
-            item.SetBinding(TabItem.IsSelectedProperty, new Binding { Source = target, Path = new PropertyPath(LayoutContent.IsSelectedProperty), Mode = BindingMode.TwoWay });
+            item = new TabItem { Header = header, Content = content.Content };
+            item.SetBinding(TabItem.IsSelectedProperty, new Binding { Source = content, Path = new PropertyPath(LayoutContent.IsSelectedProperty), Mode = BindingMode.TwoWay });
             _items.Add(content, item);
             return item;
         }
