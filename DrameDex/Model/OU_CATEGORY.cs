@@ -59,7 +59,7 @@ namespace DrameDex.Model
         {
             get
             {
-                //Tato metoda je volána, pouze pokud není OU_ODVOZ_UKAZ prázdný - výjimka viz NovyCategory
+                //Tato metoda je volána, pouze pokud není OU_ODVOZ_UKAZ prázdný - výjimka viz VlozitNouvouCategory
                 if (OU_ODVOZ_UKAZ == null)
                     return null;
 

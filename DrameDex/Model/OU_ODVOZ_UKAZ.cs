@@ -22,7 +22,7 @@ namespace DrameDex.Model
 
         #region neentity properties
         /// <summary>
-        /// Kolik dele uživatel čekat na validaci editovaného odvozeného ukazatele.
+        /// Počet všech zdrojů odvozeného ukazatele.
         /// </summary>   
         public int SoucetVsechZdroju
         {
@@ -228,7 +228,7 @@ namespace DrameDex.Model
         }
 
         /// <summary>
-        /// Přidá zdroj z primárního klíče bude-čr.
+        /// Přidá zdroj z primárního klíče BDBC.
         /// </summary>
         /// <param name="PrimKlic"></param>
         public void PridejBdbcPK(BDBC_PRIMARNI_KLICE PrimKlic)

@@ -80,7 +80,7 @@ namespace DrameDex.Model
         public string SQL_OPRAVA_DAT { get; set; }
 
         /// <summary>
-        /// Property pro geter na nazev obdobi pro filtr v dg 
+        /// Property pro geter na nazev OU pro filtr v dg 
         /// </summary>
         public string FilterNazevOUView { get; set; }
 

@@ -186,7 +186,7 @@ namespace DrameDex.RozsireniGrafika
                     Tagy.Add(new TagFormat { Text = paraRozsahText, DruhFormatu = FormatPLSQLEnum.Zelene, PlainText = paraRozsahText.Text });
                     paraZacatek = null;
                 }
-                // Tím, že bude dál pokračovat projekt, bude tak  najít další zacaGlobKoment a vytvoří text až do konce dokumentu
+                // Začátek /* bez konce: cyklus hledá konec v dalších odstavcích, jinak se zvýrazní text až do konce dokumentu
                 if (paraZacatek == null && zacaGlobKoment.Success)
                 {
                     var InLine = InLines.Where(i => i.indexStart <= zacaGlobKoment.Index).OrderByDescending(i => i.indexStart).First();

@@ -98,8 +98,7 @@ namespace DrameDex.ServicesDramedex
             }
             else if (double.TryParse(value, out dresult))
             {
-                double cresult = System.Convert.ToDouble(dresult);
-                cell.SetCellValue(cresult);
+                cell.SetCellValue(dresult);
             }
             else if (bool.TryParse(value, out b))
             {

@@ -265,7 +265,7 @@ namespace DrameDex.ServicesDramedex
                 {
                     OraCmd.CommandText = OraCmd.CommandText.Substring(0, OraCmd.CommandText.Length - 1) + ")";
                 }
-                OraCmd.CommandText += string.Format(")");
+                OraCmd.CommandText += ")";
                 OraCmd.ExecuteNonQuery();
 
                 //nastavení rolí
@@ -534,7 +534,7 @@ namespace DrameDex.ServicesDramedex
                 {
                     OraCmd.CommandText = OraCmd.CommandText.Substring(0, OraCmd.CommandText.Length - 1) + ")";
                 }
-                if (PrimarniKlice.Count() != 0) OraCmd.CommandText += string.Format(")");
+                if (PrimarniKlice.Count() != 0) OraCmd.CommandText += ")";
                 OraCmd.ExecuteNonQuery();
 
                 //nastavení rolí
