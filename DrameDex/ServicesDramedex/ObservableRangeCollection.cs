@@ -46,9 +46,7 @@ namespace DrameDex.ServicesDramedex
                 Items.Add(i);
 
             // A Reset is raised even when the collection argument is empty.
-            OnPropertyChanged(new PropertyChangedEventArgs("Count"));
-            OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
-            OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+            OnReset();
         }
 
         /// <summary>
@@ -64,9 +62,7 @@ namespace DrameDex.ServicesDramedex
             foreach (var i in collection)
                 Items.Remove(i);
 
-            OnPropertyChanged(new PropertyChangedEventArgs("Count"));
-            OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
-            OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+            OnReset();
         }
 
         /// <summary>
@@ -93,6 +89,14 @@ namespace DrameDex.ServicesDramedex
             foreach (var i in collection)
                 Items.Add(i);
 
+            OnReset();
+        }
+
+        /// <summary>
+        /// Raises the Count and indexer changes that ObservableCollection raises, then one Reset.
+        /// </summary>
+        private void OnReset()
+        {
             OnPropertyChanged(new PropertyChangedEventArgs("Count"));
             OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
